@@ -1,0 +1,9 @@
+namespace BrideLor.Classes.exclusive
+{
+    /// <summary>
+    /// Empty class.
+    /// </summary>
+    public class clsMethods
+    {
+    }
+}
