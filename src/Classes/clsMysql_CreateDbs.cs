@@ -31,7 +31,7 @@ namespace BrideLor.Classes
 
             // The user must be created before the GRANT statements, because granting to an account
             // that does not exist fails. Keep this order.
-            cmdStr += "CREATE USER 'SolvofenUserKhadamat'@'localhost' IDENTIFIED BY '<DB_USER_PASSWORD>';";
+            cmdStr += "CREATE USER 'SolvofenUserKhadamat'@'localhost' IDENTIFIED BY '" + clsPrivate.mySqlPass + "';";
 
             // The grant is scoped to every object in the main database only. Tables later made in
             // this database by CreateTables are covered without further grants.

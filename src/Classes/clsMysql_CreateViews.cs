@@ -33,7 +33,7 @@ namespace BrideLor.Classes
                         tblFiles.*,
                         customersQ.*,
                         tblRowSource.isParvande
-                    FROM tblfiles
+                    FROM tblFiles
                     LEFT JOIN customersQ
                         ON tblFiles.customer = customersQ.codeMelli
                     LEFT JOIN tblRowSource 

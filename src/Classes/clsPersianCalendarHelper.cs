@@ -2,23 +2,6 @@ using System.Globalization;
 
 namespace BrideLor.Classes
 {
-    public struct Strusct_PersianDateInfo
-    {
-        public int persianDayOfMonth;
-        public int persianMonth;
-        public int persianYear;
-        public string persianMonthName;
-        public System.DayOfWeek DayOfWeekEn;
-        public int daysCountOfpersianMonth;
-        public System.DateTime firstDayOfPersianMonth_Date;
-        public System.DayOfWeek firstDayOfPersianMonth_DayOfWeekEn;
-        public System.DateTime lastDayOfPersianMonth_Date;
-        public System.DateTime firstDayOfPersianYear_Date;
-        public System.DateTime firstDayOfPersianFasl_Date;
-        public System.DateTime lastDayOfPersianFasl_Date;
-
-
-    }
     class clsPersianCalendarHelper
     {
         /// <summary>

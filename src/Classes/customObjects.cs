@@ -6,10 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using static BrideLor.Classes.clsWinFormsHelper;
 
-namespace BrideLor.Classes
+namespace BrideLor.Classes.customObjects
 {
-    public class customObjects
-    {
         /// <summary>
         /// Button clipped to a rounded shape with a CadetBlue outline.
         /// </summary>
@@ -168,5 +166,5 @@ namespace BrideLor.Classes
 
         
 
-    }
+    
 }

@@ -146,7 +146,7 @@ namespace BrideLor.Forms
                     ConnectionString = clsMysql_Helper.ConnectionString_Root(txtMySqlServerName.Text,
                                                                              port,
                                                                              "SolvofenUserKhadamat",
-                                                                             "YOUR_DB_PASSWORD");
+                                                                             clsPrivate.mySqlPass);
                 }
 
                 try
@@ -403,7 +403,7 @@ namespace BrideLor.Forms
             // All three statements are sent as one batch in a single command. An error in a later
             // statement raises the exception after the earlier ones may already have run. For
             // example, the user can exist without its grants.
-            string Command = "CREATE USER 'SolvofenUserKhadamat'@'" + NewHost + "' IDENTIFIED BY 'YOUR_DB_PASSWORD';";
+            string Command = "CREATE USER 'SolvofenUserKhadamat'@'" + NewHost + "' IDENTIFIED BY '" + clsPrivate.mySqlPass + "';";
             // The account gets full rights on both the ledger database and its backup database.
             // Both grants use the same escaped host as the CREATE USER statement.
             Command += "GRANT ALL on Solvofen_Dbs_DaftarKhadamat.* to 'SolvofenUserKhadamat'@'" + NewHost + "';";

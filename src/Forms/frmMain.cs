@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 
 using BrideLor.Classes.exclusive;
 
-using BrideLor.Functions;
-using BrideLor.Customize;
 
 
 
@@ -69,47 +67,12 @@ namespace BrideLor.Forms
             this.RightMenu.ForeColor = Color.White;
         }
 
-        private void mnu_Sharsazi_Click(object sender, EventArgs e)
-        {
-            clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frmMenu_Shahrsazi(), "");
-        }
-
-        private void mnu_Nosazi_Click(object sender, EventArgs e)
-        {
-            clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frmMenu_Nosazi(), "");
-        }
-
-        private void mnuSayer_Click(object sender, EventArgs e)
-        {
-            clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frmMenu_Sayer(), "");
-        }
-
-        private void mnuAvarez_Click(object sender, EventArgs e)
-        {
-            clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frmMenu_AvarezKhodro(), "");
-        }
-
-        private void mnuMali_Click(object sender, EventArgs e)
-        {
-            clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frmMenu_Mali(), "");
-        }
-
         /// <summary>
         /// Opens the same database settings dialog as toolStripMenuItem1_Click.
         /// </summary>
         private void mnuTanzimat_Click(object sender, EventArgs e)
         {
             clsWinFormsHelper.openFormAsDialog(new FrmSetting_DataBase(), "تنظیمات پایگاه داده");
-        }
-
-        private void mnuModitiat_Click(object sender, EventArgs e)
-        {
-            clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frmMenu_Modiriyat(), "");
-        }
-
-        private void mnuPaymentNew_Click(object sender, EventArgs e)
-        {
-            clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frm_Payment(2), "");
         }
 
         private void mnuAvarez_List_Click(object sender, EventArgs e)

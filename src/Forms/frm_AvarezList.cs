@@ -204,8 +204,8 @@ namespace BrideLor.Forms {
             Dictionary<string, string> keywords = new Dictionary<string, string>();
             // The date filters read the value held in Tag, not the shown Persian text; Text only
             // decides whether the filter is used at all.
-            if(txtdAvarez_Start.Text != "") keywords.Add("dAvarez_Start", clsWinFormsHelper.safeConvert_IntDateTimeFa(txtdAvarez_Start.Tag).ToString());
-            if(txtdAvarez_End.Text   != "") keywords.Add("dAvarez_End", clsWinFormsHelper.safeConvert_IntDateTimeFa(txtdAvarez_End.Tag).ToString());
+            if(txtdAvarez_Start.Text != "") keywords.Add("dAvarez_Start", clsWinFormsHelper.safeConvert_IntDateTimeFa(txtdAvarez_Start.Tag, 0).ToString());
+            if(txtdAvarez_End.Text   != "") keywords.Add("dAvarez_End", clsWinFormsHelper.safeConvert_IntDateTimeFa(txtdAvarez_End.Tag, 0).ToString());
             if(cmbUserAvarez.SelectedIndex != -1) keywords.Add("userAvarez", cmbUserAvarez.SelectedValue.ToString());
             if(cmbPayMethod.SelectedIndex  != -1) keywords.Add("payMethod", cmbPayMethod.SelectedValue.ToString());
             if(txtVIN.Text  != "") keywords.Add("VIN", txtVIN.Text);
@@ -246,12 +246,12 @@ namespace BrideLor.Forms {
                     string dAvarez = d.Rows[i]["dAvarez"].ToString();
                     DateTime dtAvarez = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(dAvarez);
                     string dAvarez_Fa = clsPersianCalendarHelper.persianDate_Alphabet(dtAvarez);
-                    int _p1 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p1"].ToString());
+                    int _p1 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p1"].ToString(), -1);
                     string _p2 = d.Rows[i]["p2"].ToString();
-                    int _p3 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p3"].ToString());
-                    int _p4 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p4"].ToString());
-                    int _p5 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p5"].ToString());
-                    int _p6 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p6"].ToString());
+                    int _p3 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p3"].ToString(), -1);
+                    int _p4 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p4"].ToString(), -1);
+                    int _p5 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p5"].ToString(), -1);
+                    int _p6 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p6"].ToString(), -1);
                     bool b = clsWinFormsHelper.myBoolParse(d.Rows[i]["motor"].ToString());
                     string dAvarezVosol = d.Rows[i]["dAvarezVosol"].ToString();
                     string dAvarezVosol_Fa = "";
@@ -295,7 +295,7 @@ namespace BrideLor.Forms {
             // The grid allows one full-row selection only, so the first selected row is the record
             // to edit; callers check SelectedRows.Count first.
             int rowIndex = dgv1.SelectedRows[0].Index;
-            int avarezID = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_AvarezID.Index].Value.ToString());
+            int avarezID = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_AvarezID.Index].Value.ToString(), -1);
 
             frm_Avarez f = new frm_Avarez(avarezID);
             clsWinFormsHelper.openFormAsDialog(f, "ویرایش عوارض خودرو و موتور سیکلت");
@@ -312,7 +312,7 @@ namespace BrideLor.Forms {
                 // The row is read again after the confirmation, so it is the one selected when Yes
                 // was pressed.
                 int rowIndex = dgv1.SelectedRows[0].Index;
-                int id = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_AvarezID.Index].Value.ToString());
+                int id = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_AvarezID.Index].Value.ToString(), -1);
                 var result = clsMysql_Commands.Delete_Tarh(id);
                 // Anything other than the exact text "OK" is treated as an error and shown to the
                 // user; the list is reloaded only on success.

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BrideLor.Classes;
 using BrideLor.Classes.exclusive;
-using BrideLor.Classes.customObjects.customPanels;
 using System.Collections.Generic;
 using System.Data;
 

@@ -215,5 +215,10 @@ namespace BrideLor.Forms
         }
 
         #endregion Entire Private Variable
+    
+        // Placeholder until this form's own issue writes the designer.
+        private void InitializeComponent()
+        {
+        }
     }
 }

@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using BrideLor.Classes;
 using BrideLor.Classes.exclusive;
-using BrideLor.Classes.AutoComboFill;
-using BrideLor.Classes.WinAPI;
 
 namespace BrideLor.Forms
 {

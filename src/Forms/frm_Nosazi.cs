@@ -1197,7 +1197,7 @@ namespace BrideLor.Forms
 
             // The price guide is read from the database on every recalculation, so the fee follows
             // the current tariff and not the one in force when the record was saved.
-            int effectivePriceGuide = clsMysql_Commands.Get_TarefeType_PriceGuide((int)clsEnums.TarefeType.bazdidOmran);
+            int effectivePriceGuide = clsMysql_Commands.Get_TarefeType_PriceGuide((int)clsEnums.TarefeTypeIDs.tarefeBazdidBase);
             // Multiplies H by the price guide and rounds to the nearest 1000, with halves away
             // from zero; the sign is applied separately so negatives round symmetrically. For
             // example, 1,234,567 becomes 1,235,000, and -1,234,400 becomes -1,234,000.

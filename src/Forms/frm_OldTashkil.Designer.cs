@@ -173,5 +173,10 @@ namespace BrideLor.Forms
             }
             base.Dispose(disposing);
         }
+    
+        // Placeholder until this form's own issue writes the designer.
+        private void InitializeComponent()
+        {
+        }
     }
 }

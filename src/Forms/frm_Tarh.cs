@@ -286,7 +286,7 @@ namespace BrideLor.Forms
                 // Persian date picker are not enabled.
                 foreach (Control ctl in grp1.Controls)
                 {
-                    if (ctl.GetType() == typeof(TextBox) || ctl.GetType() == typeof(ComboBox) || ctl.GetType() == typeof(customObjects.customTextBox_DatePicker_Fa))
+                    if (ctl.GetType() == typeof(TextBox) || ctl.GetType() == typeof(ComboBox) || ctl.GetType() == typeof(Classes.customObjects.customTextBox_DatePicker_Fa))
                     {
                         ctl.Enabled = true;
                     }
@@ -295,7 +295,7 @@ namespace BrideLor.Forms
                 //--
                 foreach (Control ctl in grp2.Controls)
                 {
-                    if (ctl.GetType() == typeof(TextBox) || ctl.GetType() == typeof(ComboBox) || ctl.GetType() == typeof(customObjects.customTextBox_DatePicker_Fa))
+                    if (ctl.GetType() == typeof(TextBox) || ctl.GetType() == typeof(ComboBox) || ctl.GetType() == typeof(Classes.customObjects.customTextBox_DatePicker_Fa))
                     {
                         ctl.Enabled = true;
                     }
@@ -304,7 +304,7 @@ namespace BrideLor.Forms
                 //--
                 foreach (Control ctl in grp3.Controls)
                 {
-                    if (ctl.GetType() == typeof(TextBox) || ctl.GetType() == typeof(ComboBox) || ctl.GetType() == typeof(customObjects.customTextBox_DatePicker_Fa))
+                    if (ctl.GetType() == typeof(TextBox) || ctl.GetType() == typeof(ComboBox) || ctl.GetType() == typeof(Classes.customObjects.customTextBox_DatePicker_Fa))
                     {
                         ctl.Enabled = true;
                     }

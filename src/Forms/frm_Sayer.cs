@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using BrideLor.Classes.exclusive;
+
+namespace BrideLor.Forms
+{
+    /// <summary>
+    /// Placeholder so the build compiles; its own issue writes the form.
+    /// </summary>
+    public partial class frm_Sayer : Form
+    {
+        public frm_Sayer(int fishID)
+        {
+            this.Name = "frm_Sayer";
+        }
+    }
+}
