@@ -1,0 +1,104 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrideLor.Classes;
+using BrideLor.Forms;
+using Xunit;
+
+namespace BrideLor.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void SignIn_EnablesTheMenusOfTheUsersRights()
+        {
+            frmMain main = Ui.SignIn("passFileTashkil", "passMali");
+            Ui.Run(() =>
+            {
+                Assert.NotNull(clsCurrentUser.currentUser);
+                Assert.True(clsCurrentUser.currentUser.passMali);
+                Assert.True(Ui.Get<ToolStripItem>(main, "mnuFileDetails_New").Enabled);
+                Assert.True(Ui.Get<ToolStripItem>(main, "mnuList_Mali").Enabled);
+                Assert.False(Ui.Get<ToolStripItem>(main, "mnuNosazi_New").Enabled);
+                Assert.False(Ui.Get<ToolStripItem>(main, "mnuSetting").Enabled);
+            });
+        }
+
+        [Theory]
+        [InlineData(true, "wrong", "نام کاربری یا رمز عبور اشتباه است.")]
+        [InlineData(false, "p", "حساب کاربری شما غیرفعال است.")]
+        public void SignIn_IsRefused(bool active, string typed, string message)
+        {
+            Db.Setup();
+            string name = "r" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Db.AddUser(name, "p", active, "passAdmin");
+            Ui.Messages.Clear();
+            frmMain main = Ui.StartMain(name, typed);
+            Ui.Run(() =>
+            {
+                Assert.Null(clsCurrentUser.currentUser);
+                Assert.Contains(message, Ui.Messages);
+                Assert.False(Ui.Get<ToolStripItem>(main, "mnuSetting").Enabled);
+                Assert.False(Ui.Get<ToolStripItem>(main, "mnuCustomers_New").Enabled);
+            });
+        }
+
+        [Fact]
+        public void DatabaseSettings_SaveTestCreateAndHostUsers()
+        {
+            frmMain main = Ui.SignIn("passAdmin");
+            Ui.Messages.Clear();
+            Ui.OnDialog<FrmSetting_DataBase>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtMySqlServerName").Text = "localhost";
+                Ui.Get<TextBox>(f, "txtMySqlPort").Text = Db.Port.ToString();
+                Ui.Get<TextBox>(f, "txtRootUsername").Text = "root";
+                Ui.Get<TextBox>(f, "txtRootPassword").Text = Db.RootPassword;
+                Ui.Click(Ui.Get<Button>(f, "btnSubmit"));
+                Ui.Click(Ui.Get<Button>(f, "btntest"));
+                Ui.Click(Ui.Get<Button>(f, "btnDeleteDb"));
+                Ui.Click(Ui.Get<Button>(f, "btnCreateDatabase"));
+                Ui.Click(Ui.Get<Button>(f, "btnCreateTables"));
+                Ui.Click(Ui.Get<Button>(f, "btnUpdateViews"));
+                Ui.Get<TextBox>(f, "txtNewUserForHost").Text = "127.0.0.1";
+                Ui.Click(Ui.Get<Button>(f, "btnAddUser"));
+                Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM mysql.user WHERE user = 'SolvofenUserKhadamat' AND host = '127.0.0.1'"));
+                DataGridView dgv = Ui.Get<DataGridView>(f, "dgv1");
+                DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "127.0.0.1");
+                dgv.ClearSelection();
+                row.Selected = true;
+                Ui.Click(Ui.Get<Button>(f, "btnDeleteUser"));
+                Assert.Equal(0L, Db.Count("SELECT COUNT(*) FROM mysql.user WHERE user = 'SolvofenUserKhadamat' AND host = '127.0.0.1'"));
+            });
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "toolStripMenuItem1")));
+
+            Assert.Equal(Db.Port, Properties.Settings.Default.MySqlPort);
+            Assert.Equal(new[] { "Test Is OK.", "حذف دیتابیس با موفقیت انجام شد.", "ایجاد دیتابیس با موفقیت انجام شد.",
+                "ایجاد جداول با موفقیت انجام شد.", "آپدیت جداول خروجی با موفقیت انجام شد." }, Ui.Messages);
+            Assert.Equal(2L, Db.Count("SELECT COUNT(*) FROM information_schema.views WHERE table_schema = 'Solvofen_Dbs_DaftarKhadamat' AND table_name IN ('filesQ', 'customersQ')"));
+        }
+
+        [Fact]
+        public void DatePicker_WritesTagAndText()
+        {
+            Ui.SignIn();
+            Ui.Run(() =>
+            {
+                var box = new Classes.customObjects.customTextBox_DatePicker_Fa();
+                var host = new Form();
+                host.Controls.Add(box);
+                host.Show();
+                var cal = new frmMiniCalendar();
+                cal.Init(box.Handle, new DateTime(2024, 3, 25));
+                cal.Show();
+                Assert.Equal("فروردین 1403", Ui.Get<Label>(cal, "labMonth").Text);
+                Ui.Click(Ui.Get<Button>(cal, "btnNextMonth"));
+                Ui.Click(Ui.Get<Panel>(cal, "pnlDays").Controls["btnDay31"]);
+                Assert.Equal(new DateTime(2024, 5, 20), box.Tag);
+                Assert.Equal("31 اردیبهشت 1403", box.Text);
+                Assert.True(cal.IsDisposed || !cal.Visible);
+                host.Close();
+            });
+        }
+    }
+}
