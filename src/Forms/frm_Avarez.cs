@@ -819,6 +819,13 @@ namespace BrideLor.Forms
         }
         private void PelakSelector()
         {
+            PelakSelector(chkMotor, labPelak, txtP1, cmbP2, txtP3, txtP4, txtP5, txtP6);
+        }
+        /// <summary>
+        /// Shared with frm_PelakSearch, whose plate boxes switch the same way.
+        /// </summary>
+        internal static void PelakSelector(CheckBox chkMotor, Label labPelak, TextBox txtP1, ComboBox cmbP2, TextBox txtP3, TextBox txtP4, TextBox txtP5, TextBox txtP6)
+        {
             // The car and motorcycle plate fields are mutually exclusive. Switching modes clears
             // the hidden set so a save never mixes plate parts from both.
             if (chkMotor.Checked == true)

@@ -28,9 +28,9 @@ namespace BrideLor.Forms {
         /// cmbP2's selection.
         /// </summary>
         private void frm_AvarezList_Load(object sender, EventArgs e) {
-            fill_cmbUserAvarez();
-            fill_cmbP2();
-            fill_cmbPayMethod();
+            fill_cmbUserAvarez(cmbUserAvarez);
+            fill_cmbP2(cmbP2);
+            fill_cmbPayMethod(cmbPayMethod);
             refreshVasileType();
         }
 
@@ -67,7 +67,13 @@ namespace BrideLor.Forms {
         /// the row that was right-clicked.
         /// </summary>
         private void DGVs_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e) {
-            DataGridView dgv = (DataGridView)sender;
+            showRowMenu((DataGridView)sender, e, cMenuChange, MouseLocationOnDGVs);
+        }
+
+        /// <summary>
+        /// Shared with frm_TarhList, whose grid and menu work the same way.
+        /// </summary>
+        internal static void showRowMenu(DataGridView dgv, DataGridViewCellMouseEventArgs e, ContextMenuStrip cMenuChange, Point MouseLocationOnDGVs) {
             if(e.RowIndex >= 0) {
                 dgv.Rows[e.RowIndex].Selected = true;
                 if(e.Button == MouseButtons.Right) {
@@ -158,7 +164,7 @@ namespace BrideLor.Forms {
             #endregion
         }
 
-        private void fill_cmbUserAvarez() {
+        internal static void fill_cmbUserAvarez(ComboBox cmbUserAvarez) {
             object o = clsMysql_Commands.Get_AllUsers();
             if(o.GetType() == typeof(DataTable)) {
                 DataTable d = (DataTable)o;
@@ -172,7 +178,7 @@ namespace BrideLor.Forms {
             clsWinFormsHelper.setComboBoxAsNotSelected(cmbUserAvarez);
         }
 
-        private void fill_cmbP2() {
+        internal static void fill_cmbP2(ComboBox cmbP2) {
             object o = clsMysql_Commands.Get_RowSources("pelakHorof");
             if(o.GetType() == typeof(DataTable)) {
                 DataTable d = (DataTable)o;
@@ -182,7 +188,7 @@ namespace BrideLor.Forms {
             clsWinFormsHelper.setComboBoxAsNotSelected(cmbP2);
         }
 
-        private void fill_cmbPayMethod() {
+        internal static void fill_cmbPayMethod(ComboBox cmbPayMethod) {
             object o = clsMysql_Commands.Get_RowSources("paymentMethod");
             if(o.GetType() == typeof(DataTable)) {
                 DataTable d = (DataTable)o;
@@ -209,12 +215,7 @@ namespace BrideLor.Forms {
             if(cmbUserAvarez.SelectedIndex != -1) keywords.Add("userAvarez", cmbUserAvarez.SelectedValue.ToString());
             if(cmbPayMethod.SelectedIndex  != -1) keywords.Add("payMethod", cmbPayMethod.SelectedValue.ToString());
             if(txtVIN.Text  != "") keywords.Add("VIN", txtVIN.Text);
-            if(txtP1.Text   != "") { keywords.Add("p1", txtP1.Text); }
-            if(cmbP2.Text   != "") { keywords.Add("p2", cmbP2.Text); }
-            if(txtP3.Text   != "") { keywords.Add("p3", txtP3.Text); }
-            if(txtP4.Text   != "") { keywords.Add("p4", txtP4.Text); }
-            if(txtP5.Text   != "") { keywords.Add("p5", txtP5.Text); }
-            if(txtP6.Text   != "") { keywords.Add("p6", txtP6.Text); }
+            addPelakKeywords(keywords, txtP1, cmbP2, txtP3, txtP4, txtP5, txtP6);
 
             // The payment filter is keyed on whether the collection date is set: a row counts as
             // paid when dAvarezVosol is not null.
@@ -235,60 +236,82 @@ namespace BrideLor.Forms {
             // message is shown.
             if(o.GetType() == typeof(DataTable)) {
                 DataTable d = (DataTable)o;
-                // These display columns are added to the returned table and filled row by row
-                // below; the grid columns are bound to them by name in customizeObjects.
-                d.Columns.Add("dAvarez_Fa", typeof(string));
-                d.Columns.Add("pelak",      typeof(string));
-                d.Columns.Add("dAvarezVosol_Fa", typeof(string));
-                d.Columns.Add("timeVosol_HHMM",  typeof(string));
-
-                for(int i = 0 ; i < d.Rows.Count ; i++) {
-                    string dAvarez = d.Rows[i]["dAvarez"].ToString();
-                    DateTime dtAvarez = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(dAvarez);
-                    string dAvarez_Fa = clsPersianCalendarHelper.persianDate_Alphabet(dtAvarez);
-                    int _p1 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p1"].ToString(), -1);
-                    string _p2 = d.Rows[i]["p2"].ToString();
-                    int _p3 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p3"].ToString(), -1);
-                    int _p4 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p4"].ToString(), -1);
-                    int _p5 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p5"].ToString(), -1);
-                    int _p6 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p6"].ToString(), -1);
-                    bool b = clsWinFormsHelper.myBoolParse(d.Rows[i]["motor"].ToString());
-                    string dAvarezVosol = d.Rows[i]["dAvarezVosol"].ToString();
-                    string dAvarezVosol_Fa = "";
-                    // The collection date may be null in the database; ToString then gives an
-                    // empty string and the Persian date stays empty.
-                    if(dAvarezVosol != null && dAvarezVosol != "") {
-                        DateTime dtAvarezVosol = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(dAvarezVosol);
-                        dAvarezVosol_Fa = clsPersianCalendarHelper.persianDate_Alphabet(dtAvarezVosol);
-                    }
-                    TimeSpan tsAvarezVosol = clsWinFormsHelper.safeConvert_TimeSpan(d.Rows[i]["timeVosol"].ToString());
-                    string timeAvarezVosol_HHMM = clsWinFormsHelper.TimeStrHHMM(tsAvarezVosol);
-                    // A row with no collection date and a zero time shows an empty time cell
-                    // instead of "00:00", so unpaid rows stay blank.
-                    if(dAvarezVosol_Fa == "" && timeAvarezVosol_HHMM == "00:00") { timeAvarezVosol_HHMM = ""; }
-                    #region set pelak
-                    string pelak = "";
-                    // Motorcycle plates are shown as p6 and p5 only, car plates as p1 to p4, in
-                    // the order the format strings place them. For example a car row with p1=12,
-                    // p2 a letter, p3=345, p4=67 shows 67 first after the Iran word, then 345, the
-                    // letter and 12.
-                    if(b) {
-                        string strFormat = "ایران {1} - {0}";
-                        pelak = string.Format(strFormat, _p6, _p5);
-                    } else {
-                        string strFormat = "ایران {3} - {2} {1} {0}";
-                        pelak = string.Format(strFormat, _p1, _p2, _p3, _p4);
-                    }
-                    #endregion
-                    d.Rows[i]["dAvarez_Fa"] = dAvarez_Fa;
-                    d.Rows[i]["pelak"] = pelak;
-                    d.Rows[i]["dAvarezVosol_Fa"] = dAvarezVosol_Fa;
-                    d.Rows[i]["timeVosol_HHMM"]  = timeAvarezVosol_HHMM;
-                }
+                addDisplayColumns(d, "dAvarez", "dAvarezVosol");
                 dgv1.DataSource = d;
                 dgv1.Refresh();
             }
             Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// The plate filters, shared with frm_TarhList and frm_PelakSearch: each plate box adds
+        /// its key only when it holds text.
+        /// </summary>
+        internal static void addPelakKeywords(Dictionary<string, string> keywords, TextBox txtP1, ComboBox cmbP2, TextBox txtP3, TextBox txtP4, TextBox txtP5, TextBox txtP6) {
+            if(txtP1.Text   != "") { keywords.Add("p1", txtP1.Text); }
+            if(cmbP2.Text   != "") { keywords.Add("p2", cmbP2.Text); }
+            if(txtP3.Text   != "") { keywords.Add("p3", txtP3.Text); }
+            if(txtP4.Text   != "") { keywords.Add("p4", txtP4.Text); }
+            if(txtP5.Text   != "") { keywords.Add("p5", txtP5.Text); }
+            if(txtP6.Text   != "") { keywords.Add("p6", txtP6.Text); }
+        }
+
+        /// <summary>
+        /// Adds the shown date, plate and time columns to a toll or plan table; dCol and dVosolCol
+        /// name its registration and collection date columns (dAvarez/dAvarezVosol or
+        /// dTarh/dTarhVosol), and the added date columns are those names plus "_Fa".
+        /// </summary>
+        internal static void addDisplayColumns(DataTable d, string dCol, string dVosolCol) {
+            // These display columns are added to the returned table and filled row by row
+            // below; the grid columns are bound to them by name in customizeObjects.
+            d.Columns.Add(dCol + "_Fa", typeof(string));
+            d.Columns.Add("pelak",      typeof(string));
+            d.Columns.Add(dVosolCol + "_Fa", typeof(string));
+            d.Columns.Add("timeVosol_HHMM",  typeof(string));
+
+            for(int i = 0 ; i < d.Rows.Count ; i++) {
+                string dAvarez = d.Rows[i][dCol].ToString();
+                DateTime dtAvarez = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(dAvarez);
+                string dAvarez_Fa = clsPersianCalendarHelper.persianDate_Alphabet(dtAvarez);
+                int _p1 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p1"].ToString(), -1);
+                string _p2 = d.Rows[i]["p2"].ToString();
+                int _p3 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p3"].ToString(), -1);
+                int _p4 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p4"].ToString(), -1);
+                int _p5 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p5"].ToString(), -1);
+                int _p6 = clsWinFormsHelper.safeConvert_Int(d.Rows[i]["p6"].ToString(), -1);
+                bool b = clsWinFormsHelper.myBoolParse(d.Rows[i]["motor"].ToString());
+                string dAvarezVosol = d.Rows[i][dVosolCol].ToString();
+                string dAvarezVosol_Fa = "";
+                // The collection date may be null in the database; ToString then gives an
+                // empty string and the Persian date stays empty.
+                if(dAvarezVosol != null && dAvarezVosol != "") {
+                    DateTime dtAvarezVosol = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(dAvarezVosol);
+                    dAvarezVosol_Fa = clsPersianCalendarHelper.persianDate_Alphabet(dtAvarezVosol);
+                }
+                TimeSpan tsAvarezVosol = clsWinFormsHelper.safeConvert_TimeSpan(d.Rows[i]["timeVosol"].ToString());
+                string timeAvarezVosol_HHMM = clsWinFormsHelper.TimeStrHHMM(tsAvarezVosol);
+                // A row with no collection date and a zero time shows an empty time cell
+                // instead of "00:00", so unpaid rows stay blank.
+                if(dAvarezVosol_Fa == "" && timeAvarezVosol_HHMM == "00:00") { timeAvarezVosol_HHMM = ""; }
+                #region set pelak
+                string pelak = "";
+                // Motorcycle plates are shown as p6 and p5 only, car plates as p1 to p4, in
+                // the order the format strings place them. For example a car row with p1=12,
+                // p2 a letter, p3=345, p4=67 shows 67 first after the Iran word, then 345, the
+                // letter and 12.
+                if(b) {
+                    string strFormat = "ایران {1} - {0}";
+                    pelak = string.Format(strFormat, _p6, _p5);
+                } else {
+                    string strFormat = "ایران {3} - {2} {1} {0}";
+                    pelak = string.Format(strFormat, _p1, _p2, _p3, _p4);
+                }
+                #endregion
+                d.Rows[i][dCol + "_Fa"] = dAvarez_Fa;
+                d.Rows[i]["pelak"] = pelak;
+                d.Rows[i][dVosolCol + "_Fa"] = dAvarezVosol_Fa;
+                d.Rows[i]["timeVosol_HHMM"]  = timeAvarezVosol_HHMM;
+            }
         }
 
         private void edit_Avarez() {
@@ -313,7 +336,7 @@ namespace BrideLor.Forms {
                 // was pressed.
                 int rowIndex = dgv1.SelectedRows[0].Index;
                 int id = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_AvarezID.Index].Value.ToString(), -1);
-                var result = clsMysql_Commands.Delete_Tarh(id);
+                var result = clsMysql_Commands.Delete_Avarez(id);
                 // Anything other than the exact text "OK" is treated as an error and shown to the
                 // user; the list is reloaded only on success.
                 if(result == "OK") {
@@ -329,6 +352,10 @@ namespace BrideLor.Forms {
         /// as a filter.
         /// </summary>
         private void refreshVasileType() {
+            refreshVasileType(rdoBtnVasile_Khodro, rdoBtnVasile_Motor, rdoBtnVasile_All, txtP1, cmbP2, txtP3, txtP4, txtP5, txtP6);
+        }
+
+        internal static void refreshVasileType(RadioButton rdoBtnVasile_Khodro, RadioButton rdoBtnVasile_Motor, RadioButton rdoBtnVasile_All, TextBox txtP1, ComboBox cmbP2, TextBox txtP3, TextBox txtP4, TextBox txtP5, TextBox txtP6) {
             if(rdoBtnVasile_Khodro.Checked) {
                 //p1
                 txtP1.Visible = true;

@@ -915,7 +915,6 @@ namespace BrideLor.Forms
             this.mnuBtnPelakSearch.Name = "mnuBtnPelakSearch";
             this.mnuBtnPelakSearch.Size = new System.Drawing.Size(111, 22);
             this.mnuBtnPelakSearch.Text = "جستجوی پلاک";
-            this.mnuBtnPelakSearch.Visible = false;
             this.mnuBtnPelakSearch.Click += new System.EventHandler(this.mnuBtnPelakSearch_Click);
             // 
             // frm_Tarh
