@@ -49,8 +49,8 @@ namespace BrideLor.Forms {
             foreach(Control ctl in grp1.Controls) {
                 ctl.Font = clsBuiltInFonts.Normal_9;
             }
-            labAvarez.Font = clsBuiltInFonts.Normal_9;
-            labTarh.Font = clsBuiltInFonts.Normal_9;
+            labAvarez.Font = clsBuiltInFonts.Bold_9;
+            labTarh.Font = clsBuiltInFonts.Bold_9;
             dgv1.Font = clsBuiltInFonts.Normal_9;
             dgv2.Font = clsBuiltInFonts.Normal_9;
             dgv1.AutoGenerateColumns = false;
