@@ -120,5 +120,47 @@ namespace BrideLor.Classes
             }
             return _varResult;
         }
+        //-----------------------------------------------------------------
+        /// <summary>
+        /// Writes the inserts, updates and deletes of a grid's DataTable to the table that
+        /// schemaSql selects from, in one transaction.
+        /// </summary>
+        public static void UpdateTable(DataTable dt, string schemaSql)
+        {
+            string conStr = ConnectionString_DaftarKhadamat();
+
+            using (MySqlConnection conn = new MySqlConnection(conStr))
+            {
+                conn.Open();
+
+                using (MySqlTransaction trans = conn.BeginTransaction(IsolationLevel.Serializable))
+                {
+                    using (MySqlCommand cmd = new MySqlCommand())
+                    {
+                        cmd.Connection = conn;
+                        cmd.Transaction = trans;
+                        cmd.CommandText = schemaSql;
+
+                        using (MySqlDataAdapter da = new MySqlDataAdapter(cmd))
+                        {
+                            // Sends up to 10000 changed rows per round trip.
+                            da.UpdateBatchSize = 10000;
+
+                            using (MySqlCommandBuilder cb = new MySqlCommandBuilder(da))
+                            {
+                                // Generated UPDATEs write every column, not only the changed ones.
+                                cb.SetAllValues = true;
+                                // Applies inserts, updates and deletes by row state. An exception
+                                // skips Commit, and disposing the transaction rolls the changes
+                                // back.
+                                da.Update(dt);
+
+                                trans.Commit();
+                            }
+                        }
+                    }
+                }
+            }
+        }
     }
 }

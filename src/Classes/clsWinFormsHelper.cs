@@ -629,6 +629,27 @@ namespace BrideLor.Classes
         }
 
         /// <summary>
+        /// Sets the non-nullable bool cells of one row of a DataTable-bound grid to false so the
+        /// row can be saved. Grid columns are assumed to match DataTable columns by index.
+        /// </summary>
+        public static void setNotNullBoolCellsFalse(DataGridView dgv, int rowIndex)
+        {
+            DataTable dt = (DataTable)dgv.DataSource;
+            for (int i = 0; i < dgv.Columns.Count; i++)
+            {
+                if (!dt.Columns[i].AllowDBNull)
+                {
+                    if (dt.Columns[i].DataType == typeof(bool))
+                    {
+                        var c = dgv.Rows[rowIndex].Cells[i];
+                        DataGridViewCheckBoxCell cc = (DataGridViewCheckBoxCell)c;
+                        cc.Value = false;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Pastes clipboard text as rows, with tab-separated cells. It adds rows to the bound
         /// DataTable only while the insert position is the grid's last row.
         /// </summary>

@@ -30,25 +30,12 @@ namespace BrideLor.Forms
 
 
         /// <summary>
-        /// Sets non-nullable bool cells to false so a new row can be saved. It targets the row
-        /// above the one just added, which is the row being edited when the grid appends its blank
-        /// new row. Grid columns are assumed to match DataTable columns by index.
+        /// It targets the row above the one just added, which is the row being edited when the
+        /// grid appends its blank new row.
         /// </summary>
         private void dgv1_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            dnDataTable dt = (dnDataTable)dgv1.DataSource;
-            for (int i = 0; i < dgv1.Columns.Count; i++)
-            {
-                if (!dt.Columns[i].AllowDBNull)
-                {
-                    if (dt.Columns[i].DataType == typeof(bool))
-                    {
-                        var c = dgv1.Rows[e.RowIndex - 1].Cells[i];
-                        DataGridViewCheckBoxCell cc = (DataGridViewCheckBoxCell)c;
-                        cc.Value = false;
-                    }
-                }
-            }
+            clsWinFormsHelper.setNotNullBoolCellsFalse(dgv1, e.RowIndex - 1);
         }
 
 
@@ -117,43 +104,8 @@ namespace BrideLor.Forms
         {
             dnDataTable dt = (dnDataTable)dgv1.DataSource;
 
-            string conStr = clsMysql_Helper.ConnectionString_DaftarKhadamat();
-
-            using (MySqlConnection conn = new MySqlConnection(conStr))
-            {
-                conn.Open();
-
-                using (MySqlTransaction trans = conn.BeginTransaction(IsolationLevel.Serializable))
-                {
-                    using (MySqlCommand cmd = new MySqlCommand())
-                    {
-                        cmd.Connection = conn;
-                        cmd.Transaction = trans;
-                        // LIMIT 0 gives the command builder the table schema without fetching
-                        // rows.
-                        cmd.CommandText = "SELECT * FROM tblTarefeType limit 0";
-
-                        using (MySqlDataAdapter da = new MySqlDataAdapter(cmd))
-                        {
-                            // Sends up to 10000 changed rows per round trip.
-                            da.UpdateBatchSize = 10000;
-
-                            using (MySqlCommandBuilder cb = new MySqlCommandBuilder(da))
-                            {
-                                // Generated UPDATEs write every column, not only the changed ones.
-                                cb.SetAllValues = true;
-                                // Applies inserts, updates and deletes by row state. An exception
-                                // skips Commit, and disposing the transaction rolls the changes
-                                // back.
-                                da.Update(dt);
-
-                                trans.Commit();
-                            }
-                        }
-                    }
-                }
-            }
-
+            // LIMIT 0 gives the command builder the table schema without fetching rows.
+            clsMysql_Helper.UpdateTable(dt, "SELECT * FROM tblTarefeType limit 0");
         }
 
 
