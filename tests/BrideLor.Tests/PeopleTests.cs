@@ -239,16 +239,17 @@ namespace BrideLor.Tests
         {
             frmMain main = Ui.SignIn("passAdmin");
             string name = NewName();
-            int id = Db.AddUser(name, "p", true);
+            int id = Db.AddUser(name, "p", true), other = Db.AddUser(NewName(), "p", true);
             Strusct_PersianDateInfo now = clsPersianCalendarHelper.getPersianDateInfo(DateTime.Now);
             DateTime lastMonth = now.firstDayOfPersianMonth_Date.AddDays(-1);
             int today = clsPersianCalendarHelper.persianDate_Numeric_DbFormat(DateTime.Now);
             int before = clsPersianCalendarHelper.persianDate_Numeric_DbFormat(lastMonth);
-            Db.Exec("INSERT INTO tblFiles (userTashkil, dDaftari) VALUES (@p0, @p1), (@p0, @p1), (@p0, @p2)", id, today, before);
-            Db.Exec("INSERT INTO tblNosazi (userNosazi, dDaftari) VALUES (@p0, @p1)", id, today);
-            Db.Exec("INSERT INTO tblAvarez (userAvarez, dAvarez, motor) VALUES (@p0, @p1, 0)", id, today);
-            Db.Exec("INSERT INTO tblTarh (userTarh, dTarh, motor) VALUES (@p0, @p1, 0), (@p0, @p2, 0)", id, today, before);
-            Db.Exec("INSERT INTO tblPayments (userPay, dPay, payPrice, payVAT) VALUES (@p0, @p1, 1000, 90), (@p0, @p1, 2000, NULL), (@p0, @p2, 5000, 0)", id, today, before);
+            // Each table also gets a row of another user, which the user filters leave out.
+            Db.Exec("INSERT INTO tblFiles (userTashkil, dDaftari) VALUES (@p0, @p1), (@p0, @p1), (@p0, @p2), (@p3, @p1)", id, today, before, other);
+            Db.Exec("INSERT INTO tblNosazi (userNosazi, dDaftari) VALUES (@p0, @p1), (@p2, @p1)", id, today, other);
+            Db.Exec("INSERT INTO tblAvarez (userAvarez, dAvarez, motor) VALUES (@p0, @p1, 0), (@p2, @p1, 0)", id, today, other);
+            Db.Exec("INSERT INTO tblTarh (userTarh, dTarh, motor) VALUES (@p0, @p1, 0), (@p0, @p2, 0), (@p3, @p1, 0)", id, today, before, other);
+            Db.Exec("INSERT INTO tblPayments (userPay, dPay, payPrice, payVAT) VALUES (@p0, @p1, 1000, 90), (@p0, @p1, 2000, NULL), (@p0, @p2, 5000, 0), (@p3, @p1, 7, 0)", id, today, before, other);
             Ui.Run(() =>
             {
                 frm_UserQueryReport report = Menu<frm_UserQueryReport>(main, "mnuModiriyat_UserQueryReport");
