@@ -700,5 +700,20 @@ namespace BrideLor.Classes
             }
             return returnVal;
         }
+
+        /// <summary>
+        /// Adds to a grid's table a column named column + "_Fa" holding the Persian text of each
+        /// row's stored yyyymmdd date in column; an empty date stays empty.
+        /// </summary>
+        public static void addPersianDateColumn(DataTable dt, string column)
+        {
+            dt.Columns.Add(column + "_Fa", typeof(string));
+            foreach (DataRow r in dt.Rows)
+            {
+                if (r[column].ToString() != "")
+                    r[column + "_Fa"] = clsPersianCalendarHelper.persianDate_Alphabet(
+                        clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(r[column].ToString()));
+            }
+        }
     }
 }

@@ -19,6 +19,8 @@ namespace BrideLor.Forms
         private long sayer_Number;
         private string sayer_Customer;
         private long fileNOr, codeNosazir;
+        // The payments a loaded slip is linked to; saved back unchanged so an edit keeps them.
+        private int payIDf = -1, payIDfAlalhesab = -1;
         private TarefeTypeDestination tarefeTypeDestination;
 
         int priceGuide = 0;
@@ -87,12 +89,11 @@ namespace BrideLor.Forms
             fill_cmbUserFish();
             fill_cmbUserGhatee();
             fill_cmbUserEghdamSys();
-            fill_cmbTarefeType();
+            // An existing slip's tariff types depend on its destination, known only in loadData.
+            if (fishID == -1) fill_cmbTarefeType();
             fill_cmbTedad();
 
             txtAlalhesab.Enabled = false;
-            // loadData is empty, so for an existing slip no fields or Tag are filled, and
-            // checkData's cast of txtdFish.Tag would then fail.
             if (fishID != -1) loadData(fishID);
             else
             {
@@ -181,6 +182,8 @@ namespace BrideLor.Forms
                 fish.nosaziIDr = clsWinFormsHelper.safeConvert_Int(txtNosaziIDr.Text, -1);
                 fish.dFishGhatee = clsWinFormsHelper.safeConvert_IntDateTimeFa(txtdFishGhatee.Tag, -1);
                 fish.userGhatee = clsWinFormsHelper.safeConvert_Int(cmbUserGhatee.SelectedValue, -1);
+                fish.payIDf = payIDf;
+                fish.payIDfAlalhesab = payIDfAlalhesab;
                 submit(fish);
             }
         }
@@ -572,12 +575,11 @@ namespace BrideLor.Forms
             else
                 ret = clsMysql_Commands.Update_Fish(fish);
 
-            // Success is recognised only by a long result, taken as the slip ID; any other return
-            // is shown to the user as the error text and the form stays open.
-            if (ret.GetType() == typeof(long))
+            // An insert returns the new slip ID (boxed as the driver chooses), an update "OK"; any
+            // other string is shown to the user as the error text and the form stays open.
+            if (ret is string ? (string)ret == "OK" : ret != null)
             {
-                // Narrowing cast; an ID above int.MaxValue would not fit.
-                fishID = (int)(long)ret;
+                if (fishID == -1) fishID = Convert.ToInt32(ret);
 
                 DialogResult = DialogResult.OK;
                 Close();
@@ -593,6 +595,51 @@ namespace BrideLor.Forms
 
         private void loadData(int fishID)
         {
+            object o = clsMysql_Commands.Get_Fish(fishID);
+            if (o.GetType() != typeof(DataTable) || ((DataTable)o).Rows.Count == 0) return;
+            DataRow r = ((DataTable)o).Rows[0];
+
+            fileIDr = clsWinFormsHelper.safeConvert_Int(r["fileIDr"], -1);
+            fileNOr = clsWinFormsHelper.safeConvert_Long(r["fileNOr"], -1);
+            nosaziIDr = clsWinFormsHelper.safeConvert_Int(r["nosaziIDr"], -1);
+            payIDf = clsWinFormsHelper.safeConvert_Int(r["payIDf"], -1);
+            payIDfAlalhesab = clsWinFormsHelper.safeConvert_Int(r["payIDfAlalhesab"], -1);
+            // The destination is not stored; it follows from the references the slip carries.
+            if (nosaziIDr >= 0) tarefeTypeDestination = TarefeTypeDestination.nosazi;
+            else if (fileIDr >= 0) tarefeTypeDestination = TarefeTypeDestination.darkhastShahrsazi;
+            else if (fileNOr >= 0) tarefeTypeDestination = TarefeTypeDestination.sayerShahrsazi;
+            else tarefeTypeDestination = TarefeTypeDestination.sayer;
+            fill_cmbTarefeType();
+
+            DateTime dFish = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(r["dfish"].ToString());
+            txtdFish.Text = clsPersianCalendarHelper.persianDate_Alphabet(dFish);
+            txtdFish.Tag = dFish;
+            txtFileIDr.Text = r["fileIDr"].ToString();
+            txtFileNOr.Text = r["fileNOr"].ToString();
+            txtNosaziIDr.Text = r["nosaziIDr"].ToString();
+            txtCodeNosazir.Text = r["codeNosazir"].ToString();
+
+            // The type is set with its handler detached, so the stored amounts and quantity stay.
+            int tarefeType = clsWinFormsHelper.safeConvert_Int(r["tarefeType"], -1);
+            cmbTarefeType.SelectedIndexChanged -= cmbTarefeType_SelectedIndexChanged;
+            cmbTarefeType.SelectedValue = tarefeType;
+            cmbTarefeType.SelectedIndexChanged += cmbTarefeType_SelectedIndexChanged;
+            priceGuide = clsMysql_Commands.Get_TarefeType_PriceGuide(tarefeType);
+            txtTarefePrice.Enabled = (priceGuide == 0);
+            // The advance goes in first: its handler clears it when a final amount is already shown.
+            txtAlalhesab.Text = r["alalhesab"].ToString();
+            txtTarefePrice.Text = r["tarefePrice"].ToString();
+            cmbTedad.SelectedValue = clsWinFormsHelper.safeConvert_Int(r["tedad"], -1);
+
+            cmbUserFish.SelectedValue = clsWinFormsHelper.safeConvert_Int(r["userFish"], -1);
+            cmbUserEghdamSys.SelectedValue = clsWinFormsHelper.safeConvert_Int(r["userEghdamSys"], -1);
+            cmbUserGhatee.SelectedValue = clsWinFormsHelper.safeConvert_Int(r["userGhatee"], -1);
+            if (r["dFishGhatee"].ToString() != "")
+            {
+                DateTime dGhatee = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(r["dFishGhatee"].ToString());
+                txtdFishGhatee.Text = clsPersianCalendarHelper.persianDate_Alphabet(dGhatee);
+                txtdFishGhatee.Tag = dGhatee;
+            }
         }
 
 
