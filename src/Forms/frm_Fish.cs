@@ -630,6 +630,7 @@ namespace BrideLor.Forms
             txtAlalhesab.Text = r["alalhesab"].ToString();
             txtTarefePrice.Text = r["tarefePrice"].ToString();
             cmbTedad.SelectedValue = clsWinFormsHelper.safeConvert_Int(r["tedad"], -1);
+            cmbTedad.Enabled = clsMysql_Commands.Get_TarefeType_TedadPermit(tarefeType);
 
             cmbUserFish.SelectedValue = clsWinFormsHelper.safeConvert_Int(r["userFish"], -1);
             cmbUserEghdamSys.SelectedValue = clsWinFormsHelper.safeConvert_Int(r["userEghdamSys"], -1);
