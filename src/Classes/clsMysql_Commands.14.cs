@@ -91,7 +91,7 @@ namespace BrideLor.Classes
                         FROM fishQ A
                         LEFT JOIN tblUsers B 
                             ON (B.userID = A.userFish)
-                        LEFT JOIN tbltarefeType C
+                        LEFT JOIN tblTarefeType C
                             ON (A.tarefeType = C.ID)
                         LEFT JOIN tblUsers D
                             ON (D.userID = A.userEghdamSys)
@@ -116,7 +116,7 @@ namespace BrideLor.Classes
                         FROM fishQSayer A
                         LEFT JOIN tblUsers B 
                             ON (B.userID = A.userFish)
-                        LEFT JOIN tbltarefeType C
+                        LEFT JOIN tblTarefeType C
                             ON (A.tarefeType = C.ID)
                         LEFT JOIN tblUsers D
                             ON (D.userID = A.userEghdamSys)

@@ -208,6 +208,17 @@ namespace BrideLor.Classes
             object _dt = clsMysql_Helper.ReadFromDb(realSql);
             return _dt;
         }
+        /// <summary>
+        /// The renovation code a file number already has: its first file's, or, when it has no
+        /// file, its first other-matters slip's. 0 when it has neither.
+        /// </summary>
+        public static long Get_CodeNosazi_OfFileNo(long fileNo)
+        {
+            object _dt = GetCount_FileNo_In_tblFiles(fileNo) > 0 ? Get_CodeNosazi_FirstSubmitedFileNo_tblFiles(fileNo) : Get_CodeNosazi_ofFirstSubmitedFilesSayer(fileNo);
+            if (_dt.GetType() == typeof(DataTable) && ((DataTable)_dt).Rows.Count > 0)
+                return clsWinFormsHelper.safeConvert_Long(((DataTable)_dt).Rows[0][0].ToString(), 0);
+            return 0;
+        }
         public static object Get_FileID_LastSubmitedCodeNosazi_tblFiles(long codeNosazi)
         {
             string sql = @"SELECT fileID

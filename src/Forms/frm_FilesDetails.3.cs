@@ -77,14 +77,14 @@ namespace BrideLor.Forms {
 
 
             Cursor = Cursors.Default;
-            // "OK" means an update succeeded. A long means an insert succeeded and holds the new
-            // ID. Any other value is error text to show.
+            // "OK" means an update succeeded. A number (long, or UInt64 as MySql.Data 8 boxes it)
+            // means an insert succeeded and holds the new ID. Any other value is error text to show.
             if (retVal.ToString() == "OK") {
                 form_Current();
-            } else if (retVal.GetType() == typeof(long)) {
+            } else if (retVal is long || retVal is ulong) {
                 // The new ID is stored before form_Current runs, so the reload and later saves use
                 // the inserted row instead of inserting again.
-                fileID = (int)((long)retVal);
+                fileID = Convert.ToInt32(retVal);
                 form_Current();
             } else {
                 MessageBox.Show("Error: " + retVal.ToString(), "خطا");
@@ -160,6 +160,7 @@ namespace BrideLor.Forms {
                 txtTabaghatTipAreaC.Text = dt.Rows[0]["tabaghatTipAreaC"].ToString();
 
                 txtNotes.Text = dt.Rows[0]["notes"].ToString();
+                txtNotesUser.Text = dt.Rows[0]["notesUser"].ToString();
             }
 
 
