@@ -201,6 +201,7 @@ namespace BrideLor.Forms
             // Date columns are passed through addSlashToDbDateFa before display. The four other
             // date columns below follow the same rule.
             this.txtdTasviye.Text = clsWinFormsHelper.addSlashToDbDateFa(dataTable.Rows[0]["d_tasviye"].ToString());
+            this.txtDaryafti.Text = dataTable.Rows[0]["daryafti"].ToString();
             this.txtFish.Text = dataTable.Rows[0]["fish"].ToString();
             this.txtd_bazdid.Text = clsWinFormsHelper.addSlashToDbDateFa(dataTable.Rows[0]["d_bazdid"].ToString());
             this.cmbKarshenas_bazdid.Text = dataTable.Rows[0]["karshenas_bazdid"].ToString();

@@ -137,7 +137,7 @@ namespace BrideLor.Forms
         private TextBox txtd_tasviye;
         private Label label62;
         private Label label63;
-        private customTextBox_CodeNosazi_3parted txtBaz_adam_reason;
+        private TextBox txtBaz_adam_reason;
         private TextBox txtKarshenas_bazdid;
         private TextBox txtModatEntezarDaftari;
         private CheckBox chkCheck2;

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BrideLor.Classes;
+using BrideLor.Forms;
+using Xunit;
+
+namespace BrideLor.Tests
+{
+    public class OldRecordTests
+    {
+        static readonly Random rnd = new Random();
+
+        /// <summary>
+        /// Inserts a legacy row as an import would: every column gets its own value (dates as
+        /// Persian yyyymmdd, booleans true), overridden by the given ones. Returns the new ID.
+        /// </summary>
+        static int InsertOld(string table, params object[] nameValues)
+        {
+            Db.Setup();
+            var given = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 0; i < nameValues.Length; i += 2) given[(string)nameValues[i]] = nameValues[i + 1];
+            var cols = new List<string>();
+            var vals = new List<object>();
+            int n = rnd.Next(100, 800);
+            foreach (string[] c in Columns(table))
+            {
+                if (c[0] == "ID") continue;
+                n++;
+                object v = given.ContainsKey(c[0]) ? given[c[0]]
+                    : IsDate(c[0]) ? (object)(14020100 + n % 28 + 1 + 100 * (n % 12))
+                    : c[1] == "tinyint" ? (object)true
+                    : c[1].Contains("char") ? (object)("م" + n) : n;
+                cols.Add(c[0]);
+                vals.Add(v);
+            }
+            string sql = "INSERT INTO " + table + " (`" + string.Join("`, `", cols) + "`) VALUES ("
+                + string.Join(", ", cols.Select((c, i) => "@p" + i)) + "); SELECT LAST_INSERT_ID();";
+            return Convert.ToInt32(Db.Scalar(sql, vals.ToArray()));
+        }
+
+        static IEnumerable<string[]> Columns(string table)
+        {
+            var dt = (DataTable)clsMysql_Helper.ReadFromDb("SELECT * FROM " + table + " LIMIT 0;");
+            return dt.Columns.Cast<DataColumn>().Select(c => new[] { c.ColumnName,
+                c.DataType == typeof(bool) ? "tinyint" : c.DataType == typeof(string) ? "char" : "int" });
+        }
+
+        static bool IsDate(string column)
+        {
+            return column.StartsWith("d_") || column.StartsWith("date_");
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        /// <summary>
+        /// Each column of the row (but the skipped ones) shows in some box of the viewer, dates with
+        /// slashes; every check box reflects a true column; nothing can be edited.
+        /// </summary>
+        static void AssertShowsRow(Form viewer, string table, int id, bool readOnly, params string[] skipped)
+        {
+            DataRow row = ((DataTable)clsMysql_Helper.ReadFromDb("SELECT * FROM " + table + " WHERE ID = " + id + ";")).Rows[0];
+            var controls = All(viewer).ToList();
+            var texts = controls.Where(c => c is TextBox || c is ComboBox).Select(c => c.Text).ToList();
+            foreach (DataColumn c in row.Table.Columns)
+            {
+                if (skipped.Contains(c.ColumnName) || c.DataType == typeof(bool)) continue;
+                string v = row[c].ToString();
+                if (IsDate(c.ColumnName)) v = clsWinFormsHelper.addSlashToDbDateFa(v);
+                Assert.True(texts.Contains(v), c.ColumnName + " = " + v + " is not shown");
+            }
+            var checks = controls.OfType<CheckBox>().ToList();
+            Assert.Equal(row.Table.Columns.Cast<DataColumn>().Count(c => c.DataType == typeof(bool) && !skipped.Contains(c.ColumnName) && (bool)row[c]),
+                checks.Count(x => x.Checked));
+            if (!readOnly) return;
+            Assert.All(controls.OfType<TextBox>(), t => Assert.True(t.ReadOnly, t.Name));
+            Assert.All(controls.OfType<ComboBox>(), x => Assert.False(x.Enabled, x.Name));
+            Assert.All(checks, x => Assert.False(x.AutoCheck, x.Name));
+        }
+
+        /// <summary>Opens a new renovation request from the main menu and types the code into it.</summary>
+        static void InNosazi(long code, Action<frm_Nosazi> act)
+        {
+            frmMain main = Ui.SignIn("passNosaziTashkil");
+            Ui.OnDialog<frm_Nosazi>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtCodeNosazi").Text = code.ToString();
+                Ui.Call(f, "txtCodeNosazi_Leave");
+                act(f);
+            });
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuNosazi_New")));
+        }
+
+        static T ClickRow<T>(Form f, string dropDown, int id) where T : Form
+        {
+            var menu = Ui.Get<ToolStripDropDownItem>(f, dropDown);
+            Ui.Click(menu.DropDownItems.Cast<ToolStripItem>().Single(i => (int)i.Tag == id));
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        [Theory]
+        [InlineData(4321, 2)]
+        [InlineData(0, 2)]
+        [InlineData(4321, 0)]
+        public void OldNosazi_ListedAndOpenedFromRenovationRequest(int tabaghe, int rows)
+        {
+            int arse = rnd.Next(10000, 99999), ayan = rnd.Next(100, 999);
+            long code = arse * 10000000L + ayan * 10000L + tabaghe;
+            string old = arse + "-" + ayan + (tabaghe != 0 ? "-" + tabaghe : "");
+            int id = 0;
+            for (int i = 0; i < rows; i++) id = InsertOld("tblOldNosazi", "code_nosazi", old);
+            InNosazi(code, f =>
+            {
+                var menu = Ui.Get<ToolStripDropDownItem>(f, "mnuDBtnOldNosaziCount");
+                Assert.Equal(rows.ToString(), menu.Text);
+                Assert.Equal(rows, menu.DropDownItems.Count);
+                Assert.Equal(rows > 0, menu.Enabled);
+                Assert.Equal(old, Ui.Get<ToolStripItem>(f, "mnuLblFinderOld").Text);
+                if (rows == 0) return;
+                var v = ClickRow<frm_OldNosazi>(f, "mnuDBtnOldNosaziCount", id);
+                Assert.True(v.Visible && !v.Modal);
+                AssertShowsRow(v, "tblOldNosazi", id, false, "ID", "d_tash_sys", "check1");
+                v.Close();
+            });
+        }
+
+        [Fact]
+        public void OldEstelam_ListedAndOpenedFromRenovationRequest()
+        {
+            long code = rnd.Next(10000, 99999) * 10000000L + rnd.Next(100, 999) * 10000L + rnd.Next(1000, 9999);
+            InsertOld("tblOldEstelam", "file_no", code);
+            int id = InsertOld("tblOldEstelam", "file_no", code);
+            InNosazi(code, f =>
+            {
+                var menu = Ui.Get<ToolStripDropDownItem>(f, "mnuDBtnOldEstelamCount");
+                Assert.Equal("2", menu.Text);
+                Assert.True(menu.Enabled);
+                var v = ClickRow<frm_OldEstelam>(f, "mnuDBtnOldEstelamCount", id);
+                Assert.True(v.Visible && !v.Modal);
+                AssertShowsRow(v, "tblOldEstelam", id, true);
+                v.Close();
+            });
+        }
+
+        [Fact]
+        public void OldTashkil_OpensAsCaseFileLinkDoes()
+        {
+            Ui.SignIn("passFileTashkil");
+            long fileNo = rnd.Next(100000, 999999);
+            int id = InsertOld("tblOldTashkil", "file_no", fileNo, "code_nosazi", "12345-678-9012", "baz_adam_reason", "عدم حضور مالک");
+            InsertOld("tblOldTashkil", "file_no", fileNo, "check7", false);
+            Ui.Run(() =>
+            {
+                frm_OldTashkil frm = new frm_OldTashkil(id);
+                frm.StartPosition = FormStartPosition.CenterScreen;
+                frm.Show();
+                AssertShowsRow(frm, "tblOldTashkil", id, true, "ID", "userEnteghal", "dEnteghal");
+                frm.Close();
+            });
+        }
+
+        [Fact]
+        public void OldControl_OpensAsCaseFileLinkDoes()
+        {
+            Ui.SignIn("passFileTashkil");
+            long fileNo = rnd.Next(100000, 999999);
+            InsertOld("tblOldControl", "file_no", fileNo);
+            int id = InsertOld("tblOldControl", "file_no", fileNo);
+            Ui.Run(() =>
+            {
+                frm_OldControl frm = new frm_OldControl(id);
+                frm.StartPosition = FormStartPosition.CenterScreen;
+                frm.Show();
+                AssertShowsRow(frm, "tblOldControl", id, true);
+                frm.Close();
+            });
+        }
+    }
+}
