@@ -25,27 +25,21 @@ namespace BrideLor.Tests
             var cols = new List<string>();
             var vals = new List<object>();
             int n = rnd.Next(100, 800);
-            foreach (string[] c in Columns(table))
+            var schema = (DataTable)clsMysql_Helper.ReadFromDb("SELECT * FROM " + table + " LIMIT 0;");
+            foreach (DataColumn c in schema.Columns)
             {
-                if (c[0] == "ID") continue;
+                if (c.ColumnName == "ID") continue;
                 n++;
-                object v = given.ContainsKey(c[0]) ? given[c[0]]
-                    : IsDate(c[0]) ? (object)(14020100 + n % 28 + 1 + 100 * (n % 12))
-                    : c[1] == "tinyint" ? (object)true
-                    : c[1].Contains("char") ? (object)("م" + n) : n;
-                cols.Add(c[0]);
+                object v = given.ContainsKey(c.ColumnName) ? given[c.ColumnName]
+                    : IsDate(c.ColumnName) ? (object)(14020100 + n % 28 + 1 + 100 * (n % 12))
+                    : c.DataType == typeof(bool) ? (object)true
+                    : c.DataType == typeof(string) ? (object)("م" + n) : n;
+                cols.Add(c.ColumnName);
                 vals.Add(v);
             }
             string sql = "INSERT INTO " + table + " (`" + string.Join("`, `", cols) + "`) VALUES ("
                 + string.Join(", ", cols.Select((c, i) => "@p" + i)) + "); SELECT LAST_INSERT_ID();";
             return Convert.ToInt32(Db.Scalar(sql, vals.ToArray()));
-        }
-
-        static IEnumerable<string[]> Columns(string table)
-        {
-            var dt = (DataTable)clsMysql_Helper.ReadFromDb("SELECT * FROM " + table + " LIMIT 0;");
-            return dt.Columns.Cast<DataColumn>().Select(c => new[] { c.ColumnName,
-                c.DataType == typeof(bool) ? "tinyint" : c.DataType == typeof(string) ? "char" : "int" });
         }
 
         static bool IsDate(string column)
@@ -64,7 +58,8 @@ namespace BrideLor.Tests
         /// </summary>
         static void AssertShowsRow(Form viewer, string table, int id, bool readOnly, params string[] skipped)
         {
-            DataRow row = ((DataTable)clsMysql_Helper.ReadFromDb("SELECT * FROM " + table + " WHERE ID = " + id + ";")).Rows[0];
+            var dt = (DataTable)clsMysql_Helper.ReadFromDb("SELECT * FROM " + table + " WHERE ID = " + id + ";");
+            DataRow row = dt.Rows[0];
             var controls = All(viewer).ToList();
             var texts = controls.Where(c => c is TextBox || c is ComboBox).Select(c => c.Text).ToList();
             foreach (DataColumn c in row.Table.Columns)
@@ -75,8 +70,8 @@ namespace BrideLor.Tests
                 Assert.True(texts.Contains(v), c.ColumnName + " = " + v + " is not shown");
             }
             var checks = controls.OfType<CheckBox>().ToList();
-            Assert.Equal(row.Table.Columns.Cast<DataColumn>().Count(c => c.DataType == typeof(bool) && !skipped.Contains(c.ColumnName) && (bool)row[c]),
-                checks.Count(x => x.Checked));
+            int trues = row.Table.Columns.Cast<DataColumn>().Count(c => c.DataType == typeof(bool) && !skipped.Contains(c.ColumnName) && (bool)row[c]);
+            Assert.Equal(trues, checks.Count(x => x.Checked));
             if (!readOnly) return;
             Assert.All(controls.OfType<TextBox>(), t => Assert.True(t.ReadOnly, t.Name));
             Assert.All(controls.OfType<ComboBox>(), x => Assert.False(x.Enabled, x.Name));
