@@ -175,5 +175,47 @@ namespace BrideLor.Tests
                 frm.Close();
             });
         }
+
+        [Theory]
+        [InlineData("tblOldTashkil", "file_no", "mnuDBtnOldTashkilCount", typeof(frm_OldTashkil))]
+        [InlineData("tblOldEstelam", "file_no", "mnuDBtnOldEstelamCount", typeof(frm_OldEstelam))]
+        [InlineData("tblOldControl", "file_no", "mnuDBtnOldControlCount", typeof(frm_OldControl))]
+        [InlineData("tblOldNosazi", "code_nosazi", "mnuDBtnOldNosaziCount", typeof(frm_OldNosazi))]
+        public void OldRecord_ListedAndOpenedFromCaseFile(string table, string key, string dropDown, Type viewer)
+        {
+            frmMain main = Ui.SignIn("passFileTashkil", "passFileW", "passAdmin");
+            int me = Ui.Run(() => clsCurrentUser.currentUser.userID);
+            int fileNo = rnd.Next(100000, 999999);
+            int arse = rnd.Next(10000, 99999), ayan = rnd.Next(100, 999), tabaghe = rnd.Next(1000, 9999);
+            long code = arse * 10000000L + ayan * 10000L + tabaghe;
+            object keyValue = key == "file_no" ? (object)fileNo : arse + "-" + ayan + "-" + tabaghe;
+            int fileID = Convert.ToInt32(Db.Scalar("INSERT INTO tblFiles (fileNo, codeNosazi, userTashkil, dDaftari) VALUES (@p0, @p1, @p2, 14030110); SELECT LAST_INSERT_ID();", fileNo, code, me));
+            InsertOld(table, key, keyValue);
+            int id = InsertOld(table, key, keyValue);
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuFileDetails_List")));
+            var list = Ui.Open<frm_FilesDetailsList>();
+            bool seen = false;
+            Ui.OnDialog<frm_FilesDetails>(d =>
+            {
+                var menu = Ui.Get<ToolStripDropDownItem>(d, dropDown);
+                Assert.Equal("2", menu.Text);
+                Assert.Equal(2, menu.DropDownItems.Count);
+                Ui.Click(menu.DropDownItems.Cast<ToolStripItem>().Single(i => (int)i.Tag == id));
+                Form v = Application.OpenForms.Cast<Form>().Last(f => f.GetType() == viewer);
+                Assert.True(v.Visible && !v.Modal);
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f == v);
+                seen = true;
+                v.Close();
+            });
+            Ui.Run(() =>
+            {
+                var dgv = Ui.Get<DataGridView>(list, "dgv1");
+                int row = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["dgv1col_FileID"].Value) == fileID).Index;
+                dgv.ClearSelection();
+                dgv.Rows[row].Selected = true;
+                Ui.Call(list, "dgv1_CellDoubleClick", null, new DataGridViewCellEventArgs(1, row));
+            });
+            Assert.True(seen);
+        }
     }
 }
