@@ -116,7 +116,7 @@ namespace BrideLor.Classes
                         FROM fishQSayer A
                         LEFT JOIN tblUsers B 
                             ON (B.userID = A.userFish)
-                        LEFT JOIN tbltarefeType C
+                        LEFT JOIN tblTarefeType C
                             ON (A.tarefeType = C.ID)
                         LEFT JOIN tblUsers D
                             ON (D.userID = A.userEghdamSys)
@@ -214,7 +214,7 @@ namespace BrideLor.Classes
                 }
                 if (filters.ContainsKey("userFish"))
                 {
-                    _condTemp.Add("CONCAT(fishQ.name, ' ', fishQ.familyName) LIKE '%" + MySqlHelper.EscapeString(filters["userFish"] ?? "") + "%'");
+                    _condTemp.Add("fishQ.userFish = " + clsWinFormsHelper.safeConvert_Int(filters["userFish"], -1).SQLf());
                 }
                 if (filters.ContainsKey("tarefeType"))
                 {

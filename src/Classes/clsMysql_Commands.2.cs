@@ -100,7 +100,7 @@ namespace BrideLor.Classes
                             CONCAT(B.name, ' ', B.familyName) AS userNosaziFullName,
                             CONCAT(C.firstName, ' ', C.lastName) AS customerFullName,
                             C.mobile AS customerMobile,
-                            D.requestType AS requestTypeCaption,
+                            D.requestTypeNosazi AS requestTypeCaption,
                             @tarefe := (SELECT 
                                     IFNULL(SUM(price),0)
                                 FROM fishQNosaziID
@@ -161,7 +161,7 @@ namespace BrideLor.Classes
             string sql = @"
                         SELECT 
                             A.nosaziID,
-                            B.requestType AS requestTypeCaption
+                            B.requestTypeNosazi AS requestTypeCaption
                         FROM tblNosazi A
                         LEFT JOIN tblRowSource B
                             ON (A.requestType = B.ID)

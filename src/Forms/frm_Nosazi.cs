@@ -1025,8 +1025,8 @@ namespace BrideLor.Forms
         {
             this.Cursor = Cursors.WaitCursor;
             object result = "";
-            // An insert returns the new ID as a long and an update returns "OK". Any other value
-            // is shown as an error.
+            // An insert returns the new ID as a number (long, or UInt64 with MySql.Data 8 on
+            // MariaDB) and an update returns "OK". Any other value is shown as an error.
             if (nosazi.nosaziID == -1)
                 result = clsMysql_Commands.AddNew_Nosazi(nosazi);
             else
@@ -1037,11 +1037,11 @@ namespace BrideLor.Forms
             {
                 this.form_Current();
             }
-            else if (result.GetType() == typeof(long))
+            else if (result is long || result is ulong)
             {
                 // Keeping the new ID switches the form into edit mode, so the next save updates
                 // this record instead of inserting another.
-                this.nosaziID = (int)(long)result;
+                this.nosaziID = Convert.ToInt32(result);
                 this.form_Current();
             }
             else

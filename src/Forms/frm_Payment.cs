@@ -8,6 +8,8 @@ namespace BrideLor.Forms
     /// </summary>
     public partial class frm_Payment : Form
     {
+        public int payID = -1;
+
         public frm_Payment(int fileIDp, long fileNOp, int nosaziIDp, long codeNosazip, int price, clsEnums.TarefeTypeDestination destination)
         {
             this.Name = "frm_Payment";

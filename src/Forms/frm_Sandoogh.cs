@@ -73,7 +73,8 @@ namespace BrideLor.Forms
                 string fileIDrs = dgv1.Rows[e.RowIndex].Cells[dgv1col_FileIDr.Index].Value.ToString();
                 string fileNOrs = dgv1.Rows[e.RowIndex].Cells[dgv1col_FileNOr.Index].Value.ToString();
                 string nosaziIDrs = dgv1.Rows[e.RowIndex].Cells[dgv1col_NosaziIDr.Index].Value.ToString();
-                string codeNosazirs = dgv1.Rows[e.RowIndex].Cells[dgv1col_CodeNosazir.Index].Value.ToString();
+                // The code column shows the dashed text, so the number is read from the bound row.
+                string codeNosazirs = ((DataRowView)dgv1.Rows[e.RowIndex].DataBoundItem)["codeNosazir"].ToString();
 
 
                 int fishID = clsWinFormsHelper.safeConvert_Int(fishIDs, -1);
@@ -178,7 +179,7 @@ namespace BrideLor.Forms
             if (txtFileNo.Text != "")
                 pdic.Add("fileNo", clsWinFormsHelper.safeConvert_Long(txtFileNo.Text, -1).ToString());
             if (txtCodeNosazi.Text != "")
-                pdic.Add("codeNosazi", clsWinFormsHelper.safeConvert_Long(txtCodeNosazi.Text, -1).ToString());
+                pdic.Add("codeNosazi", txtCodeNosazi.get_CodeNosazi_AsLong(-1).ToString());
             // A SelectedIndex of -1 means no filter. The fill methods clear the selection, so the
             // first load is unfiltered.
             if (cmbUserFish.SelectedIndex != -1)

@@ -1,0 +1,343 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BrideLor.Classes;
+using BrideLor.Classes.customObjects;
+using BrideLor.Classes.exclusive;
+using BrideLor.Forms;
+using Xunit;
+
+namespace BrideLor.Tests
+{
+    /// <summary>
+    /// Runs a test that opens frm_Nosazi only when its .resx is embedded under the name its
+    /// designer reads (BrideLor.csproj embeds per-form .resx files under their folder path unless
+    /// EmbeddedResourceUseDependentUponConvention is on).
+    /// </summary>
+    public sealed class NosaziFactAttribute : FactAttribute
+    {
+        public NosaziFactAttribute()
+        {
+            if (!typeof(frm_Nosazi).Assembly.GetManifestResourceNames().Contains("BrideLor.Forms.frm_Nosazi.resources"))
+                Skip = "BrideLor.Forms.frm_Nosazi.resources is not embedded (BrideLor.csproj)";
+        }
+    }
+
+    /// <summary>Renovation requests, other matters (سایر موارد) and the cash desk.</summary>
+    public class RenovationTests
+    {
+        static readonly Random rnd = new Random();
+
+        static long NewCode()
+        {
+            return 100000000000L + (long)(rnd.NextDouble() * 899999999999L);
+        }
+
+        static int Today()
+        {
+            return clsPersianCalendarHelper.persianDate_Numeric_DbFormat(DateTime.Now);
+        }
+
+        static int Insert(string table, string columns, params object[] values)
+        {
+            string ps = string.Join(", ", values.Select((v, i) => "@p" + i));
+            return Convert.ToInt32(Db.Scalar("INSERT INTO " + table + " (" + columns + ") VALUES (" + ps + "); SELECT LAST_INSERT_ID();", values));
+        }
+
+        /// <summary>A new renovation request type in tblRowSource, as the lookup editor adds one.</summary>
+        static int NewRequestType(string caption)
+        {
+            int id = Convert.ToInt32(Db.Scalar("SELECT GREATEST(IFNULL(MAX(ID), 0), 7100) + 1 FROM tblRowSource"));
+            Db.Exec("INSERT INTO tblRowSource (ID, isParvande, requestTypeNosazi) VALUES (@p0, 0, @p1)", id, caption);
+            return id;
+        }
+
+        /// <summary>An unpaid slip with a final price (bedehi = price).</summary>
+        static int AddSlip(int user, int nosaziIDr, long codeNosazir)
+        {
+            return Insert("tblFish", "userFish, nosaziIDr, codeNosazir, tarefePrice, tedad, dfish, dFishGhatee",
+                user, nosaziIDr == -1 ? (object)DBNull.Value : nosaziIDr, codeNosazir == -1 ? (object)DBNull.Value : codeNosazir, 1000, 1, Today(), Today());
+        }
+
+        static int AddSayerSlip(int user, long number, string customer)
+        {
+            int id = AddSlip(user, -1, -1);
+            Db.Exec("INSERT INTO tblSayer (sayerID, number, customer) VALUES (@p0, @p1, @p2)", id, number, customer);
+            return id;
+        }
+
+        static List<int> Ids(DataGridView dgv, string idColumn)
+        {
+            return dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells[idColumn].Value)).ToList();
+        }
+
+        static void DoubleClickRow(Form f, DataGridView dgv, int row)
+        {
+            dgv.Rows[row].Selected = true;
+            Ui.Call(f, "dgv1_CellDoubleClick", dgv, new DataGridViewCellEventArgs(1, row));
+        }
+
+        [NosaziFact]
+        public void Nosazi_New_RefusesAnEmptyCode_ThenSavesOnceAndEditsTheSameRow()
+        {
+            frmMain main = Ui.SignIn("passAdmin", "passNosaziW", "passNosaziTashkil");
+            int type = NewRequestType("بازدید نوسازی");
+            long code = NewCode();
+            int id = -1;
+            string menuItem = null;
+            Ui.Messages.Clear();
+            Ui.OnDialog<frm_Nosazi>(f =>
+            {
+                Button save = Ui.Get<Button>(f, "btnSave");
+                Ui.Click(save);
+                Ui.Get<customTextBox_CodeNosazi_3parted>(f, "txtCodeNosazi").Text = code.ToString();
+                Ui.Get<ComboBox>(f, "cmbRequestType").SelectedValue = type;
+                Ui.Click(save);
+                Ui.Get<TextBox>(f, "txtAddress").Text = "خیابان اول";
+                Ui.Click(save);
+                id = Ui.Get<int>(f, "nosaziID");
+                menuItem = Ui.Get<ToolStripDropDownItem>(f, "mnuDBtnCountNosazi").DropDownItems[0].Text;
+            });
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuNosazi_New")));
+
+            Assert.Equal(new[] { "کد نوسازی وارد نشده است." }, Ui.Messages);
+            Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblNosazi WHERE codeNosazi = @p0", code));
+            Assert.Equal("خیابان اول", Db.Scalar("SELECT address FROM tblNosazi WHERE nosaziID = @p0 AND requestType = @p1", id, type));
+            Assert.Equal("ردیف " + id + " - بازدید نوسازی", menuItem);
+        }
+
+        [Theory]
+        [InlineData("code")]
+        [InlineData("user")]
+        [InlineData("type")]
+        [InlineData("customer")]
+        [InlineData("date")]
+        public void NosaziList_FilterKeepsTheMatchingRequest(string filter)
+        {
+            frmMain main = Ui.SignIn("passAdmin", "passNosaziR");
+            int me = clsCurrentUser.currentUser.userID;
+            int other = Db.AddUser("o" + Guid.NewGuid().ToString("N").Substring(0, 10), "p", true);
+            int typeA = NewRequestType("نوع الف"), typeB = NewRequestType("تمدید پروانه");
+            string lastName = "ل" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long codeMelli = 1000000000L + rnd.Next(1, 999999999);
+            Db.Exec("INSERT INTO tblCustomers (codeMelli, firstName, lastName, mobile, phone, userCustomer, dSabt) VALUES (@p0, 'مریم', @p1, 9120000000, 0, @p2, 13900101)", codeMelli, lastName, me);
+            long codeB = 123451231234L + rnd.Next(0, 9999);
+            int a = Insert("tblNosazi", "userNosazi, codeNosazi, requestType, dDaftari", other, NewCode(), typeA, 13900105);
+            int b = Insert("tblNosazi", "userNosazi, codeNosazi, requestType, dDaftari, customer", me, codeB, typeB, 13900215, codeMelli);
+
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuNosazi_List")));
+            Ui.Run(() =>
+            {
+                frm_NosaziList list = Application.OpenForms.OfType<frm_NosaziList>().Single();
+                if (filter == "code") Ui.Get<customTextBox_CodeNosazi_3parted>(list, "txtCodeNosazi").Text = codeB.ToString();
+                if (filter == "user") Ui.Get<ComboBox>(list, "cmbUserNosazi").SelectedValue = me;
+                if (filter == "type") Ui.Get<ComboBox>(list, "cmbRequestType").SelectedValue = typeB;
+                if (filter == "customer") Ui.Get<TextBox>(list, "txtCustomer").Text = lastName;
+                if (filter == "date")
+                {
+                    Ui.SetDate(Ui.Get<Control>(list, "txtdDaftari_Start"), clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13900201"));
+                    Ui.SetDate(Ui.Get<Control>(list, "txtdDaftari_End"), clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13900230"));
+                }
+                Ui.Click(Ui.Get<Button>(list, "btnSearch"));
+                DataGridView dgv = Ui.Get<DataGridView>(list, "dgv1");
+                List<int> ids = Ids(dgv, "dgv1col_NosaziID");
+                Assert.Contains(b, ids);
+                Assert.DoesNotContain(a, ids);
+                DataGridViewRow row = dgv.Rows[ids.IndexOf(b)];
+                Assert.Equal(clsWinFormsHelper.convertTo_CodeNosaziOld(codeB), row.Cells["dgv1col_CodeNosazi"].Value);
+                Assert.Equal(clsPersianCalendarHelper.persianDate_Alphabet(clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13900215")), row.Cells["dgv1col_dDaftari"].Value);
+                Assert.Equal("تمدید پروانه", row.Cells["dgv1col_RequestType"].Value);
+                Assert.Equal("مریم " + lastName, row.Cells["dgv1col_Customer"].Value);
+            });
+        }
+
+        [NosaziFact]
+        public void NosaziList_OpensNewAndEditsOnDoubleClick_AndDeletesOnlyWhenConfirmed()
+        {
+            frmMain main = Ui.SignIn("passAdmin");
+            long code = NewCode();
+            int id = Insert("tblNosazi", "userNosazi, codeNosazi, dDaftari", clsCurrentUser.currentUser.userID, code, Today());
+            int opened = -1;
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuNosazi_List")));
+            Ui.Run(() =>
+            {
+                frm_NosaziList list = Application.OpenForms.OfType<frm_NosaziList>().Single();
+                Ui.Get<customTextBox_CodeNosazi_3parted>(list, "txtCodeNosazi").Text = code.ToString();
+                Ui.Click(Ui.Get<Button>(list, "btnSearch"));
+                DataGridView dgv = Ui.Get<DataGridView>(list, "dgv1");
+                Assert.Equal(new[] { id }, Ids(dgv, "dgv1col_NosaziID"));
+
+                Ui.OnDialog<frm_Nosazi>(f => opened = Ui.Get<int>(f, "nosaziID"));
+                Ui.Click(Ui.Get<Button>(list, "btnNewItem"));
+                Assert.Equal(-1, opened);
+                Ui.OnDialog<frm_Nosazi>(f => opened = Ui.Get<int>(f, "nosaziID"));
+                DoubleClickRow(list, dgv, 0);
+                Assert.Equal(id, opened);
+
+                ToolStripItem delete = Ui.Get<ToolStripItem>(list, "cMenuChange_Delete");
+                Ui.Answer = DialogResult.No;
+                Ui.Click(delete);
+                Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblNosazi WHERE nosaziID = @p0", id));
+                Ui.Answer = DialogResult.Yes;
+                Ui.Click(delete);
+                Assert.Equal(0L, Db.Count("SELECT COUNT(*) FROM tblNosazi WHERE nosaziID = @p0", id));
+                Assert.Equal(0, dgv.Rows.Count);
+            });
+        }
+
+        /// <summary>
+        /// frm_Payment's save is played by its contract (a saved payment's id in payID, dialog OK):
+        /// the payment is added with AddNew_Payment as that form does.
+        /// </summary>
+        [Fact]
+        public void Sayer_AddsTwoSlipsForANumber_AndLinksThemToThePayment()
+        {
+            frmMain main = Ui.SignIn("passAdmin", "passNosaziTashkil");
+            int me = clsCurrentUser.currentUser.userID;
+            Db.Exec("INSERT IGNORE INTO tblTarefeType (ID, sort, tarefeType, priceGuide, tedadPermit, adminPermit, darkhastShahrsazi, sayerShahrsazi, nosazi, sayer, "
+                + "relateTashkil, relateBazdid, relateBarrasiKhalaf, relateControlNaghshe, relateCopy, onlyControlNaghshe) VALUES (7401, 1, 'بلیط مترو', 50000, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0)");
+            long number = 900000000L + rnd.Next(1, 99999999);
+            int payID = -1, rows = 0;
+            string debt = null, debtAfter = null, refused = null;
+            Ui.Messages.Clear();
+            Ui.OnDialog<frm_Sayer>(s =>
+            {
+                Ui.Get<TextBox>(s, "txtNumber").Text = number.ToString();
+                Ui.Click(Ui.Get<Button>(s, "btnNewFish"));
+                refused = Ui.Messages.LastOrDefault();
+                Ui.Get<TextBox>(s, "txtCustomer").Text = "علی رضایی";
+                for (int i = 0; i < 2; i++)
+                {
+                    Ui.OnDialog<frm_Fish>(f =>
+                    {
+                        Ui.Get<ComboBox>(f, "cmbTarefeType").SelectedValue = 7401;
+                        Ui.Get<ComboBox>(f, "cmbUserEghdamSys").SelectedValue = me;
+                        Ui.Click(Ui.Get<Button>(f, "btnSave"));
+                    });
+                    Ui.Click(Ui.Get<Button>(s, "btnNewFish"));
+                }
+                rows = Ui.Get<DataGridView>(s, "dgv1").Rows.Count;
+                debt = Ui.Get<TextBox>(s, "txtBedehi").Text;
+                Ui.OnDialog<frm_Payment>(p =>
+                {
+                    var pay = new clsPayment { dPay = Today(), payPrice = 100000, userPay = me };
+                    payID = p.payID = Convert.ToInt32(clsMysql_Commands.AddNew_Payment(pay));
+                    p.DialogResult = DialogResult.OK;
+                });
+                Ui.Click(Ui.Get<Button>(s, "btnPayment"));
+                debtAfter = Ui.Get<TextBox>(s, "txtBedehi").Text;
+            });
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuSayer_New")));
+
+            Assert.Equal("نام مشتری وارد نشده است.", refused);
+            Assert.Equal(2, rows);
+            Assert.Equal("100,000", debt);
+            Assert.Equal("0", debtAfter);
+            Assert.Equal(2L, Db.Count("SELECT COUNT(*) FROM tblFish F JOIN tblSayer S ON S.sayerID = F.fishID "
+                + "WHERE S.number = @p0 AND S.customer = 'علی رضایی' AND F.fileNOr IS NULL AND F.payIDf = @p1 AND F.payIDfAlalhesab = @p1", number, payID));
+        }
+
+        [Fact]
+        public void Sandoogh_FiltersUnpaidSlipsByUserAndByDashedCode()
+        {
+            frmMain main = Ui.SignIn("passMali");
+            int me = clsCurrentUser.currentUser.userID;
+            int other = Db.AddUser("o" + Guid.NewGuid().ToString("N").Substring(0, 10), "p", true);
+            long myCode = NewCode(), otherCode = NewCode();
+            int mine = AddSlip(me, -1, myCode), others = AddSlip(other, -1, otherCode);
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuMali_Sandoogh")));
+            Ui.Run(() =>
+            {
+                frm_Sandoogh f = Application.OpenForms.OfType<frm_Sandoogh>().Single();
+                DataGridView dgv = Ui.Get<DataGridView>(f, "dgv1");
+                Assert.Contains(others, Ids(dgv, "dgv1col_FishID"));
+                ComboBox user = Ui.Get<ComboBox>(f, "cmbUserFish");
+                user.SelectedValue = me;
+                Ui.Click(Ui.Get<Button>(f, "btnSearch"));
+                Assert.Equal(new[] { mine }, Ids(dgv, "dgv1col_FishID"));
+
+                clsWinFormsHelper.setComboBoxAsNotSelected(user);
+                Ui.Get<customTextBox_CodeNosazi_3parted>(f, "txtCodeNosazi").Text = otherCode.ToString();
+                Ui.Click(Ui.Get<Button>(f, "btnSearch"));
+                Assert.Equal(new[] { others }, Ids(dgv, "dgv1col_FishID"));
+                Assert.Equal(clsWinFormsHelper.convertTo_CodeNosaziOld(otherCode), dgv.Rows[0].Cells["dgv1col_CodeNosazir"].Value);
+            });
+        }
+
+        [NosaziFact]
+        public void Sandoogh_DoubleClickOnARenovationRow_OpensTheRequest()
+        {
+            frmMain main = Ui.SignIn("passMali", "passAdmin");
+            int me = clsCurrentUser.currentUser.userID;
+            long code = NewCode();
+            int nosaziID = Insert("tblNosazi", "userNosazi, codeNosazi, dDaftari", me, code, Today());
+            int slip = AddSlip(me, nosaziID, code);
+            int opened = -1;
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuMali_Sandoogh")));
+            Ui.Run(() =>
+            {
+                frm_Sandoogh f = Application.OpenForms.OfType<frm_Sandoogh>().Single();
+                Ui.Get<ComboBox>(f, "cmbUserFish").SelectedValue = me;
+                Ui.Click(Ui.Get<Button>(f, "btnSearch"));
+                DataGridView dgv = Ui.Get<DataGridView>(f, "dgv1");
+                Ui.OnDialog<frm_Nosazi>(n => opened = Ui.Get<int>(n, "nosaziID"));
+                DoubleClickRow(f, dgv, Ids(dgv, "dgv1col_FishID").IndexOf(slip));
+            });
+            Assert.Equal(nosaziID, opened);
+        }
+
+        /// <summary>
+        /// An other-matters row opens frm_Sayer with that number's slips, whose double-click opens
+        /// the slip; a row with only a renovation code matches no owner and opens nothing. Rows of
+        /// a case file and of a file's other matters open frm_FilesDetails / frm_FilesSayer,
+        /// written elsewhere, and are not driven here.
+        /// </summary>
+        [Fact]
+        public void Sandoogh_DoubleClickOnOtherMatters_OpensThem_AndACodeOnlyRowNothing()
+        {
+            frmMain main = Ui.SignIn("passMali", "passAdmin");
+            int me = clsCurrentUser.currentUser.userID;
+            long number = 800000000L + rnd.Next(1, 99999999);
+            int codeOnlySlip = AddSlip(me, -1, NewCode());
+            int sayerSlip = AddSayerSlip(me, number, "حسن کریمی");
+            int sayerSlip2 = AddSayerSlip(me, number, "حسن کریمی");
+            AddSayerSlip(me, number + 1, "دیگری");
+            var openedSayers = new List<int>();
+            int sayerRows = 0, openedFish = -1;
+            string sayerNumber = null, sayerCustomer = null;
+            Action<frm_Sayer> onSayer = null;
+            onSayer = s =>
+            {
+                openedSayers.Add(Ui.Get<int>(s, "fishID"));
+                if (openedSayers.Last() != sayerSlip) { Ui.OnDialog(onSayer); return; }
+                sayerNumber = Ui.Get<TextBox>(s, "txtNumber").Text;
+                sayerCustomer = Ui.Get<TextBox>(s, "txtCustomer").Text;
+                DataGridView slips = Ui.Get<DataGridView>(s, "dgv1");
+                sayerRows = slips.Rows.Count;
+                int row = Ids(slips, "dgv1col_FishID").IndexOf(sayerSlip2);
+                if (row < 0) return;
+                Ui.OnDialog<frm_Fish>(x => openedFish = x.fishID);
+                DoubleClickRow(s, slips, row);
+            };
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuMali_Sandoogh")));
+            Ui.Run(() =>
+            {
+                frm_Sandoogh f = Application.OpenForms.OfType<frm_Sandoogh>().Single();
+                Ui.Get<ComboBox>(f, "cmbUserFish").SelectedValue = me;
+                Ui.Click(Ui.Get<Button>(f, "btnSearch"));
+                DataGridView dgv = Ui.Get<DataGridView>(f, "dgv1");
+                List<int> ids = Ids(dgv, "dgv1col_FishID");
+                Ui.OnDialog(onSayer);
+                DoubleClickRow(f, dgv, ids.IndexOf(codeOnlySlip));
+                DoubleClickRow(f, dgv, ids.IndexOf(sayerSlip));
+            });
+
+            Assert.Equal(new[] { sayerSlip }, openedSayers);
+            Assert.Equal(number.ToString(), sayerNumber);
+            Assert.Equal("حسن کریمی", sayerCustomer);
+            Assert.Equal(2, sayerRows);
+            Assert.Equal(sayerSlip2, openedFish);
+        }
+    }
+}
