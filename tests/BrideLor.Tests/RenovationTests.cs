@@ -78,6 +78,20 @@ namespace BrideLor.Tests
             Ui.Call(f, "dgv1_CellDoubleClick", dgv, new DataGridViewCellEventArgs(1, row));
         }
 
+        /// <summary>Opens the cash desk from the menu, filters it on the user's slips and acts on the grid.</summary>
+        static void InSandooghOfUser(frmMain main, int user, Action<frm_Sandoogh, DataGridView, List<int>> act)
+        {
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuMali_Sandoogh")));
+            Ui.Run(() =>
+            {
+                frm_Sandoogh f = Application.OpenForms.OfType<frm_Sandoogh>().Single();
+                Ui.Get<ComboBox>(f, "cmbUserFish").SelectedValue = user;
+                Ui.Click(Ui.Get<Button>(f, "btnSearch"));
+                DataGridView dgv = Ui.Get<DataGridView>(f, "dgv1");
+                act(f, dgv, Ids(dgv, "dgv1col_FishID"));
+            });
+        }
+
         [NosaziFact]
         public void Nosazi_New_RefusesAnEmptyCode_ThenSavesOnceAndEditsTheSameRow()
         {
@@ -274,16 +288,8 @@ namespace BrideLor.Tests
             int nosaziID = Insert("tblNosazi", "userNosazi, codeNosazi, dDaftari", me, code, Today());
             int slip = AddSlip(me, nosaziID, code);
             int opened = -1;
-            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuMali_Sandoogh")));
-            Ui.Run(() =>
-            {
-                frm_Sandoogh f = Application.OpenForms.OfType<frm_Sandoogh>().Single();
-                Ui.Get<ComboBox>(f, "cmbUserFish").SelectedValue = me;
-                Ui.Click(Ui.Get<Button>(f, "btnSearch"));
-                DataGridView dgv = Ui.Get<DataGridView>(f, "dgv1");
-                Ui.OnDialog<frm_Nosazi>(n => opened = Ui.Get<int>(n, "nosaziID"));
-                DoubleClickRow(f, dgv, Ids(dgv, "dgv1col_FishID").IndexOf(slip));
-            });
+            Ui.OnDialog<frm_Nosazi>(n => opened = Ui.Get<int>(n, "nosaziID"));
+            InSandooghOfUser(main, me, (f, dgv, ids) => DoubleClickRow(f, dgv, ids.IndexOf(slip)));
             Assert.Equal(nosaziID, opened);
         }
 
@@ -320,15 +326,9 @@ namespace BrideLor.Tests
                 Ui.OnDialog<frm_Fish>(x => openedFish = x.fishID);
                 DoubleClickRow(s, slips, row);
             };
-            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuMali_Sandoogh")));
-            Ui.Run(() =>
+            Ui.OnDialog(onSayer);
+            InSandooghOfUser(main, me, (f, dgv, ids) =>
             {
-                frm_Sandoogh f = Application.OpenForms.OfType<frm_Sandoogh>().Single();
-                Ui.Get<ComboBox>(f, "cmbUserFish").SelectedValue = me;
-                Ui.Click(Ui.Get<Button>(f, "btnSearch"));
-                DataGridView dgv = Ui.Get<DataGridView>(f, "dgv1");
-                List<int> ids = Ids(dgv, "dgv1col_FishID");
-                Ui.OnDialog(onSayer);
                 DoubleClickRow(f, dgv, ids.IndexOf(codeOnlySlip));
                 DoubleClickRow(f, dgv, ids.IndexOf(sayerSlip));
             });
