@@ -214,7 +214,7 @@ namespace BrideLor.Classes
                 }
                 if (filters.ContainsKey("userFish"))
                 {
-                    _condTemp.Add("CONCAT(fishQ.name, ' ', fishQ.familyName) LIKE '%" + MySqlHelper.EscapeString(filters["userFish"] ?? "") + "%'");
+                    _condTemp.Add("fishQ.userFish = " + clsWinFormsHelper.safeConvert_Int(filters["userFish"], -1).SQLf());
                 }
                 if (filters.ContainsKey("tarefeType"))
                 {
