@@ -179,7 +179,7 @@ namespace BrideLor.Classes
             object _dt = clsMysql_Helper.ReadFromDb(realSql);
             return _dt;
         }
-        public static object GetControlNaghsheQuery(int fileIDc)
+        public static object GetControlNaghsheQuery(int dStart, int dEnd)
         {
             string sql = @"
                         SELECT 
@@ -187,8 +187,8 @@ namespace BrideLor.Classes
                             IF(ISNULL(dControl)=True,
                                 'در انتظار کنترل',
                                 IF(ISNULL(dShora)=False,
-                                    (SELECT resultShora FROM tblRowSource WHERE ID=resultShora),
-                                    (SELECT resultControl FROM tblRowSource WHERE ID=resultControl)
+                                    (SELECT resultShora FROM tblRowSource WHERE ID=tblControlNaghshe.resultShora),
+                                    (SELECT resultControl FROM tblRowSource WHERE ID=tblControlNaghshe.resultControl)
                                 )
                             ) AS vaziyat,
                             IF(ISNULL(dControl)=True,
@@ -219,10 +219,10 @@ namespace BrideLor.Classes
                         FROM tblControlNaghshe
                         INNER JOIN filesQ 
                             ON(tblControlNaghshe.fileIDc = filesQ.fileID)
-                        WHERE fileIDc = {0}
-                        ORDER BY ID DESC LIMIT 1
+                        WHERE (dResid>={0} AND dResid<={1}) OR (dControl>={0} AND dControl<={1}) OR (dShora>={0} AND dShora<={1})
+                        ORDER BY ID DESC
                         ;";
-            string realSql = string.Format(sql, fileIDc.SQLf());
+            string realSql = string.Format(sql, dStart.SQLf(), dEnd.SQLf());
             object _dt = clsMysql_Helper.ReadFromDb(realSql);
             return _dt;
         }

@@ -440,6 +440,21 @@ namespace BrideLor.Classes
         }
 
         /// <summary>
+        /// Binds a combo box to a query's DataTable (an error text leaves it unbound) and leaves it
+        /// with nothing selected.
+        /// </summary>
+        public static void fillComboBox(ComboBox cmb, object objDt, string displayMember, string valueMember)
+        {
+            if (objDt.GetType() == typeof(DataTable))
+            {
+                cmb.DataSource = (DataTable)objDt;
+                cmb.DisplayMember = displayMember;
+                cmb.ValueMember = valueMember;
+            }
+            setComboBoxAsNotSelected(cmb);
+        }
+
+        /// <summary>
         /// Accepts "AAAAA-BBB" or "AAAAA-BBB-CCCC": 5 and 3 digits, plus an optional 4-digit third
         /// part, e.g. "12345-678-0001" is 14 characters.
         /// </summary>

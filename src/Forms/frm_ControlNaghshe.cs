@@ -217,6 +217,19 @@ namespace BrideLor.Forms
         }
         private bool checkData()
         {
+            return checkResultControl(txtdControl, cmbResultControl);
+        }
+        /// <summary>
+        /// A control date needs its result: the council waiting list reads resultControl.
+        /// frm_ControlNaghsheOld checks the same.
+        /// </summary>
+        internal static bool checkResultControl(customTextBox_DatePicker_Fa txtdControl, ComboBox cmbResultControl)
+        {
+            if (clsWinFormsHelper.isDateSelectedTruly(txtdControl) && !clsWinFormsHelper.isComboBoxSelectedTruly(cmbResultControl))
+            {
+                MessageBox.Show("نتیجه کنترل نقشه تعیین نشده است.", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign);
+                return false;
+            }
             return true;
         }
         private void submit(clsControlNaghshe controlNaghshe)
