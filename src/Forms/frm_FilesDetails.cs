@@ -410,6 +410,7 @@ namespace BrideLor.Forms
             // record selected, scoped to this file.
             frm_ControlNaghsheOld x = new frm_ControlNaghsheOld(-1, fileID);
             clsWinFormsHelper.openFormAsDialog(x, "ثبت رسيد و کنترل نقشه قديم");
+            form_Current();
         }
         private void mnuBtn_OldEstelam_Click(object sender, EventArgs e)
         {
