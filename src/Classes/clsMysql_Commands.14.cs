@@ -422,8 +422,8 @@ namespace BrideLor.Classes
             int _totalPrice = 0;
             string sql = @"
                         SELECT 
-                            IFNULL(SUM(tarefePrice),0) AS totalPrice
-                        FROM tblFish
+                            IFNULL(SUM(bedehi),0) AS totalPrice
+                        FROM fishQ
                         ;";
             object _dt = clsMysql_Helper.ReadFromDb(sql);
             if (_dt.GetType() == typeof(DataTable))
@@ -434,15 +434,20 @@ namespace BrideLor.Classes
             }
             return _totalPrice;
         }
+        /// <summary>
+        /// The debt of the slips dated in the current Persian month.
+        /// </summary>
         public static int GetFishQ_SumOf_BedehiMonth()
         {
             int _totalPrice = 0;
             string sql = @"
                         SELECT 
-                            IFNULL(SUM(tarefePrice),0) AS totalPrice
-                        FROM tblFish
+                            IFNULL(SUM(bedehi),0) AS totalPrice
+                        FROM fishQ
+                        WHERE dBedehiIfBedehkar >= {0}
                         ;";
-            object _dt = clsMysql_Helper.ReadFromDb(sql);
+            int dStartMonth = clsWinFormsHelper.safeConvert_IntDateTimeFa(clsPersianCalendarHelper.getPersianDateInfo(DateTime.Now).firstDayOfPersianMonth_Date, -1);
+            object _dt = clsMysql_Helper.ReadFromDb(string.Format(sql, dStartMonth.SQLf()));
             if (_dt.GetType() == typeof(DataTable))
             {
                 DataTable _dt2 = (DataTable)_dt;

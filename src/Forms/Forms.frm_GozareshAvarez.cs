@@ -867,7 +867,7 @@ namespace BrideLor.Forms
             txtMojoodiSandoogh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             txtMojoodiSandoogh.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             txtMojoodiSandoogh.ForeColor = System.Drawing.SystemColors.ControlText;
-            txtMojoodiSandoogh.Location = new System.Drawing.Point(14, 23);
+            txtMojoodiSandoogh.Location = new System.Drawing.Point(14, 62);
             txtMojoodiSandoogh.Margin = new System.Windows.Forms.Padding(3, 8, 3, 8);
             txtMojoodiSandoogh.Name = "txtMojoodiSandoogh";
             txtMojoodiSandoogh.Size = new System.Drawing.Size(130, 23);
@@ -889,7 +889,7 @@ namespace BrideLor.Forms
             txtMojoodiAvarez.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             txtMojoodiAvarez.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             txtMojoodiAvarez.ForeColor = System.Drawing.SystemColors.ControlText;
-            txtMojoodiAvarez.Location = new System.Drawing.Point(14, 62);
+            txtMojoodiAvarez.Location = new System.Drawing.Point(14, 23);
             txtMojoodiAvarez.Margin = new System.Windows.Forms.Padding(3, 8, 3, 8);
             txtMojoodiAvarez.Name = "txtMojoodiAvarez";
             txtMojoodiAvarez.Size = new System.Drawing.Size(130, 23);

@@ -1,16 +1,15 @@
-using System.Windows.Forms;
-using BrideLor.Classes.exclusive;
-
 namespace BrideLor.Forms
 {
     /// <summary>
-    /// Placeholder so the build compiles; its own issue writes the form.
+    /// "موجودی حساب های دفتر": frm_GozareshAvarez already computes every balance of the office's
+    /// accounts, so this report is that form under its own Name and title.
     /// </summary>
-    public partial class frm_GozareshSandoogh : Form
+    public partial class frm_GozareshSandoogh : frm_GozareshAvarez
     {
         public frm_GozareshSandoogh()
         {
             this.Name = "frm_GozareshSandoogh";
+            this.Controls["labTitle"].Text = "موجودی حساب های دفتر از تاریخ :";
         }
     }
 }

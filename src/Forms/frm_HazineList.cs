@@ -21,8 +21,8 @@ namespace BrideLor.Forms
 
         private void frm_HazineList_Load(object sender, EventArgs e)
         {
-            fill_cmbPayType();
-            fill_cmbCategory();
+            fill_cmbRowSource(cmbPayType, "payType");
+            fill_cmbRowSource(cmbCategory, "hazine");
 
             // Only the Text of each date box is checked for emptiness. The search value comes from
             // Tag, so Text and Tag must be set together. By default both dates are today, so only
@@ -72,8 +72,14 @@ namespace BrideLor.Forms
 
         private void DGVs_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            DataGridView dgv = (DataGridView)sender;
+            selectRowAndShowMenu((DataGridView)sender, e, cMenuChange, MouseLocationOnDGVs);
+        }
 
+        /// <summary>
+        /// Shared by the lists of expenses, bank transfers and balance changes.
+        /// </summary>
+        internal static void selectRowAndShowMenu(DataGridView dgv, DataGridViewCellMouseEventArgs e, ContextMenuStrip cMenuChange, Point MouseLocationOnDGVs)
+        {
             if (e.RowIndex >= 0)
             {
                 // Edit and delete both read SelectedRows[0]. Selecting the row under the pointer
@@ -143,32 +149,22 @@ namespace BrideLor.Forms
             dgv1col_Price.DefaultCellStyle.Format = clsWinFormsHelper.Format_3digit_int_withNegSupport_ForDgvCol;
         }
 
-        private void fill_cmbPayType()
+        /// <summary>
+        /// Binds a combo to one column of tblRowSource. Shared by the finance lists and dialogs.
+        /// </summary>
+        internal static void fill_cmbRowSource(ComboBox cmb, string column)
         {
-            object data = clsMysql_Commands.Get_RowSources("payType");
+            object data = clsMysql_Commands.Get_RowSources(column);
             if (data.GetType() == typeof(DataTable))
             {
                 DataTable dt = (DataTable)data;
-                cmbPayType.DataSource = dt;
-                cmbPayType.DisplayMember = "payType";
-                cmbPayType.ValueMember = "ID";
+                cmb.DataSource = dt;
+                cmb.DisplayMember = column;
+                cmb.ValueMember = "ID";
             }
             // This runs even when loading fails, so an empty combo still has SelectedIndex -1 and
             // adds no filter.
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbPayType);
-        }
-
-        private void fill_cmbCategory()
-        {
-            object data = clsMysql_Commands.Get_RowSources("hazine");
-            if (data.GetType() == typeof(DataTable))
-            {
-                DataTable dt = (DataTable)data;
-                cmbCategory.DataSource = dt;
-                cmbCategory.DisplayMember = "hazine";
-                cmbCategory.ValueMember = "ID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbCategory);
+            clsWinFormsHelper.setComboBoxAsNotSelected(cmb);
         }
 
         public void fill_dgv1()
@@ -199,25 +195,32 @@ namespace BrideLor.Forms
             if (data.GetType() == typeof(DataTable))
             {
                 DataTable dt = (DataTable)data;
-
-                // The grid does not auto-generate columns, and dgv1col_Date is bound to "date_Fa".
-                // That column has to be added here because each call gets a new table that has
-                // only the raw "date" field.
-                dt.Columns.Add("date_Fa", typeof(string));
-
-                for (int i = 0; i < dt.Rows.Count; i++)
-                {
-                    // The "date" value is in the database Persian format. It is turned into a
-                    // DateTime and then into the alphabetic Persian text that the date column
-                    // shows.
-                    string date = dt.Rows[i]["date"].ToString();
-                    DateTime date_DateTime = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(date);
-                    string date_Fa = clsPersianCalendarHelper.persianDate_Alphabet(date_DateTime);
-                    dt.Rows[i]["date_Fa"] = date_Fa;
-                }
+                add_DateFa(dt);
 
                 dgv1.DataSource = dt;
                 dgv1.Refresh();
+            }
+        }
+
+        /// <summary>
+        /// Shared by the lists of expenses, bank transfers and balance changes.
+        /// </summary>
+        internal static void add_DateFa(DataTable dt)
+        {
+            // The grid does not auto-generate columns, and dgv1col_Date is bound to "date_Fa".
+            // That column has to be added here because each call gets a new table that has
+            // only the raw "date" field.
+            dt.Columns.Add("date_Fa", typeof(string));
+
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                // The "date" value is in the database Persian format. It is turned into a
+                // DateTime and then into the alphabetic Persian text that the date column
+                // shows.
+                string date = dt.Rows[i]["date"].ToString();
+                DateTime date_DateTime = clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(date);
+                string date_Fa = clsPersianCalendarHelper.persianDate_Alphabet(date_DateTime);
+                dt.Rows[i]["date_Fa"] = date_Fa;
             }
         }
 
@@ -237,15 +240,24 @@ namespace BrideLor.Forms
 
         private void delete_Hazine()
         {
+            deleteSelectedRow(dgv1, dgv1col_ID, "آیا از حذف این هزینه مطمئن هستید؟", clsMysql_Commands.Delete_Hazine, fill_dgv1);
+        }
+
+        /// <summary>
+        /// Deletes the selected row behind a confirm box. Shared by the lists of expenses, bank
+        /// transfers and balance changes.
+        /// </summary>
+        internal static void deleteSelectedRow(DataGridView dgv1, DataGridViewColumn dgv1col_ID, string question, Func<int, string> delete, Action fill_dgv1)
+        {
             // confirm
-            DialogResult result = MessageBox.Show("آیا از حذف این هزینه مطمئن هستید؟", "حذف", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+            DialogResult result = MessageBox.Show(question, "حذف", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             // Button2 (No) is the default button, so pressing Enter does not delete.
             if (result == DialogResult.Yes)
             {
                 int selectedRowIndex = dgv1.SelectedRows[0].Index;
                 int selectedRowID = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[selectedRowIndex].Cells[dgv1col_ID.Index].Value.ToString(), -1);
-                string delete_result = clsMysql_Commands.Delete_Hazine(selectedRowID);
-                // Delete_Hazine reports success with the exact string "OK". Any other text is
+                string delete_result = delete(selectedRowID);
+                // The delete helpers report success with the exact string "OK". Any other text is
                 // shown to the user as the error.
                 if (delete_result == "OK")
                 {
