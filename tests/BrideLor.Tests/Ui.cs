@@ -142,6 +142,7 @@ namespace BrideLor.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
                 clsCurrentUser.currentUser = null;
+                errors.Clear();
                 OnDialog<frm_Login>(l =>
                 {
                     Get<TextBox>(l, "txtUser").Text = user;
