@@ -67,22 +67,9 @@ namespace BrideLor.Forms {
         /// the row that was right-clicked.
         /// </summary>
         private void DGVs_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e) {
-            showRowMenu((DataGridView)sender, e, cMenuChange, MouseLocationOnDGVs);
+            frm_HazineList.selectRowAndShowMenu((DataGridView)sender, e, cMenuChange, MouseLocationOnDGVs);
         }
 
-        /// <summary>
-        /// Shared with frm_TarhList, whose grid and menu work the same way.
-        /// </summary>
-        internal static void showRowMenu(DataGridView dgv, DataGridViewCellMouseEventArgs e, ContextMenuStrip cMenuChange, Point MouseLocationOnDGVs) {
-            if(e.RowIndex >= 0) {
-                dgv.Rows[e.RowIndex].Selected = true;
-                if(e.Button == MouseButtons.Right) {
-                    // The menu opens at the point saved by the grid's MouseDown, which is relative
-                    // to the grid.
-                    cMenuChange.Show(dgv, MouseLocationOnDGVs);
-                }
-            }
-        }
 
         private void cMenuChange_Opening(object sender, CancelEventArgs e) {
 

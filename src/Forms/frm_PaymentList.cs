@@ -47,15 +47,7 @@ namespace BrideLor.Forms
 
         private void DGVs_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            DataGridView dgv = (DataGridView)sender;
-            if (e.RowIndex >= 0)
-            {
-                dgv.Rows[e.RowIndex].Selected = true;
-                if (e.Button == MouseButtons.Right)
-                {
-                    cMenuChange.Show(dgv, MouseLocationOnDGVs);
-                }
-            }
+            frm_HazineList.selectRowAndShowMenu((DataGridView)sender, e, cMenuChange, MouseLocationOnDGVs);
         }
 
         private void cMenuChange_Edit_Click(object sender, EventArgs e)

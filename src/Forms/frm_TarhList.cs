@@ -57,7 +57,7 @@ namespace BrideLor.Forms {
         }
 
         private void DGVs_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e) {
-            frm_AvarezList.showRowMenu((DataGridView)sender, e, cMenuChange, MouseLocationOnDGVs);
+            frm_HazineList.selectRowAndShowMenu((DataGridView)sender, e, cMenuChange, MouseLocationOnDGVs);
         }
 
         private void cMenuChange_Edit_Click(object sender, EventArgs e) {
