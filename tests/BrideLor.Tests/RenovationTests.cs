@@ -14,6 +14,8 @@ namespace BrideLor.Tests
     public class RenovationTests
     {
         static readonly Random rnd = new Random();
+        // Case file numbers of this class only.
+        static long lastFileNo = 700000000;
 
         static long NewCode()
         {
@@ -31,19 +33,27 @@ namespace BrideLor.Tests
             return Convert.ToInt32(Db.Scalar("INSERT INTO " + table + " (" + columns + ") VALUES (" + ps + "); SELECT LAST_INSERT_ID();", values));
         }
 
-        /// <summary>A new renovation request type in tblRowSource, as the lookup editor adds one.</summary>
+        /// <summary>
+        /// A new renovation request type in tblRowSource, as the lookup editor adds one; its id is
+        /// above the ids other tests pick at random.
+        /// </summary>
         static int NewRequestType(string caption)
         {
-            int id = Convert.ToInt32(Db.Scalar("SELECT GREATEST(IFNULL(MAX(ID), 0), 7100) + 1 FROM tblRowSource"));
+            int id = Convert.ToInt32(Db.Scalar("SELECT GREATEST(IFNULL(MAX(ID), 0), 1000000) + 1 FROM tblRowSource"));
             Db.Exec("INSERT INTO tblRowSource (ID, isParvande, requestTypeNosazi) VALUES (@p0, 0, @p1)", id, caption);
             return id;
         }
 
-        /// <summary>An unpaid slip with a final price (bedehi = price).</summary>
-        static int AddSlip(int user, int nosaziIDr, long codeNosazir)
+        static object Null(long v)
         {
-            return Insert("tblFish", "userFish, nosaziIDr, codeNosazir, tarefePrice, tedad, dfish, dFishGhatee",
-                user, nosaziIDr == -1 ? (object)DBNull.Value : nosaziIDr, codeNosazir == -1 ? (object)DBNull.Value : codeNosazir, 1000, 1, Today(), Today());
+            return v == -1 ? DBNull.Value : (object)v;
+        }
+
+        /// <summary>An unpaid slip with a final price (bedehi = price); -1 leaves a reference empty.</summary>
+        static int AddSlip(int user, int nosaziIDr, long codeNosazir, int fileIDr = -1, long fileNOr = -1)
+        {
+            return Insert("tblFish", "userFish, nosaziIDr, codeNosazir, fileIDr, fileNOr, tarefePrice, tedad, dfish, dFishGhatee",
+                user, Null(nosaziIDr), Null(codeNosazir), Null(fileIDr), Null(fileNOr), 1000, 1, Today(), Today());
         }
 
         static int AddSayerSlip(int user, long number, string customer)
@@ -122,7 +132,7 @@ namespace BrideLor.Tests
             string lastName = "ل" + Guid.NewGuid().ToString("N").Substring(0, 8);
             long codeMelli = 1000000000L + rnd.Next(1, 999999999);
             Db.Exec("INSERT INTO tblCustomers (codeMelli, firstName, lastName, mobile, phone, userCustomer, dSabt) VALUES (@p0, 'مریم', @p1, 9120000000, 0, @p2, 13900101)", codeMelli, lastName, me);
-            long codeB = 123451231234L + rnd.Next(0, 9999);
+            long codeB = NewCode();
             int a = Insert("tblNosazi", "userNosazi, codeNosazi, requestType, dDaftari", other, NewCode(), typeA, 13900105);
             int b = Insert("tblNosazi", "userNosazi, codeNosazi, requestType, dDaftari, customer", me, codeB, typeB, 13900215, codeMelli);
 
@@ -262,25 +272,33 @@ namespace BrideLor.Tests
             });
         }
 
-        [Fact]
-        public void Sandoogh_DoubleClickOnARenovationRow_OpensTheRequest()
+        /// <summary>
+        /// A renovation row opens its request, a case file's row the file (its id and number shown),
+        /// and a row with a file number alone that number's other matters.
+        /// </summary>
+        [Theory]
+        [InlineData("nosazi")]
+        [InlineData("file")]
+        [InlineData("fileNo")]
+        public void Sandoogh_DoubleClickOnARequestOrFileRow_OpensIt(string owner)
         {
             frmMain main = Ui.SignIn("passMali", "passAdmin");
             int me = clsCurrentUser.currentUser.userID;
-            long code = NewCode();
-            int nosaziID = Insert("tblNosazi", "userNosazi, codeNosazi, dDaftari", me, code, Today());
-            int slip = AddSlip(me, nosaziID, code);
-            int opened = -1;
-            Ui.OnDialog<frm_Nosazi>(n => opened = Ui.Get<int>(n, "nosaziID"));
+            long code = NewCode(), fileNo = ++lastFileNo;
+            int id = owner == "nosazi" ? Insert("tblNosazi", "userNosazi, codeNosazi, dDaftari", me, code, Today())
+                : Insert("tblFiles", "fileNo, codeNosazi, userTashkil, dDaftari", fileNo, code, me, Today());
+            int slip = owner == "nosazi" ? AddSlip(me, id, code) : AddSlip(me, -1, code, owner == "file" ? id : -1, fileNo);
+            string opened = null;
+            if (owner == "nosazi") Ui.OnDialog<frm_Nosazi>(n => opened = Ui.Get<int>(n, "nosaziID").ToString());
+            else if (owner == "file") Ui.OnDialog<frm_FilesDetails>(d => opened = Ui.Get<int>(d, "fileID") + " " + Ui.Get<TextBox>(d, "txtFileNo").Text);
+            else Ui.OnDialog<frm_FilesSayer>(s => opened = Ui.Get<TextBox>(s, "txtFileNo").Text);
             InSandooghOfUser(main, me, (f, dgv, ids) => DoubleClickRow(f, dgv, ids.IndexOf(slip)));
-            Assert.Equal(nosaziID, opened);
+            Assert.Equal(owner == "nosazi" ? id.ToString() : owner == "file" ? id + " " + fileNo : fileNo.ToString(), opened);
         }
 
         /// <summary>
         /// An other-matters row opens frm_Sayer with that number's slips, whose double-click opens
-        /// the slip; a row with only a renovation code matches no owner and opens nothing. Rows of
-        /// a case file and of a file's other matters open frm_FilesDetails / frm_FilesSayer,
-        /// written elsewhere, and are not driven here.
+        /// the slip; a row with only a renovation code matches no owner and opens nothing.
         /// </summary>
         [Fact]
         public void Sandoogh_DoubleClickOnOtherMatters_OpensThem_AndACodeOnlyRowNothing()
