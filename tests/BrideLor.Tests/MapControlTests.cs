@@ -12,16 +12,17 @@ namespace BrideLor.Tests
 {
     public class MapControlTests
     {
-        const int Referred = 3, Approved = 9501, ShoraOk = 9502;
+        const int Referred = 3, Approved = 9501, ShoraOk = 9502, Parvande = 9513;
         static readonly Random rnd = new Random();
         static int Today => clsPersianCalendarHelper.persianDate_Numeric_DbFormat(DateTime.Now);
 
-        /// <summary>Signs in a map controller and makes the result captions the combos offer.</summary>
+        /// <summary>Signs in a map controller and makes the result captions the combos offer and a request type with a case file (isParvande).</summary>
         static frmMain SignIn()
         {
             frmMain main = Ui.SignIn("relateControlNaghshe");
             foreach (var r in new[] { Tuple.Create(Referred, "resultControl", "ارجاع به شورا"), Tuple.Create(Approved, "resultControl", "تایید"), Tuple.Create(ShoraOk, "resultShora", "تایید شورا") })
                 Db.Exec("INSERT INTO tblRowSource (ID, isParvande, " + r.Item2 + ") VALUES (@p0, 0, @p1) ON DUPLICATE KEY UPDATE " + r.Item2 + " = @p1", r.Item1, r.Item3);
+            Db.Exec("INSERT INTO tblRowSource (ID, isParvande, requestType) VALUES (@p0, 1, 'پرونده') ON DUPLICATE KEY UPDATE isParvande = 1", Parvande);
             Ui.Messages.Clear();
             return main;
         }
@@ -31,7 +32,7 @@ namespace BrideLor.Tests
         {
             long code = rnd.Next(100000000, 999999999), no = rnd.Next(100000000, 999999999);
             Db.Exec("INSERT INTO tblCustomers (codeMelli, firstName, lastName, mobile, phone, userCustomer, dSabt) VALUES (@p0, @p1, @p1, 0, 0, 0, 0)", code, name);
-            int id = Convert.ToInt32(Db.Scalar("INSERT INTO tblFiles (fileNo, customer, requestType) VALUES (@p0, @p1, @p2); SELECT LAST_INSERT_ID();", no, code, requestType ?? DBNull.Value));
+            int id = Convert.ToInt32(Db.Scalar("INSERT INTO tblFiles (fileNo, customer, requestType) VALUES (@p0, @p1, @p2); SELECT LAST_INSERT_ID();", no, code, requestType ?? Parvande));
             return (id, no);
         }
 
@@ -39,6 +40,27 @@ namespace BrideLor.Tests
         {
             Db.Exec("INSERT INTO tblControlNaghshe (fileIDc, userControl, dResid, dControl, resultControl, dShora, resultShora) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
                 fileID, user ?? DBNull.Value, dResid ?? DBNull.Value, dControl ?? DBNull.Value, resultControl ?? DBNull.Value, dShora ?? DBNull.Value, resultShora ?? DBNull.Value);
+        }
+
+        /// <summary>Opens the case file as frm_FilesDetailsList's double-click does and hands it to act.</summary>
+        static void OpenFile(int fileID, Action<frm_FilesDetails> act)
+        {
+            Ui.OnDialog(act);
+            Ui.Run(() => clsWinFormsHelper.openFormAsDialog(new frm_FilesDetails(fileID), "ویرایش پرونده شهرسازی"));
+        }
+
+        /// <summary>Clicks an item of the file's control drop-down, which a user can only do while it is enabled.</summary>
+        static void ClickItem(frm_FilesDetails d, string item)
+        {
+            ToolStripItem i = Ui.Get<ToolStripItem>(d, item);
+            Assert.True(i.Enabled, item);
+            Ui.Click(i);
+        }
+
+        /// <summary>The inputs a step of frm_ControlNaghshe leaves enabled.</summary>
+        static string Inputs(Form f)
+        {
+            return string.Join(" ", Ui.Get<GroupBox>(f, "grp1").Controls.OfType<Control>().Where(c => !(c is Label) && c.Enabled).Select(c => c.Name).OrderBy(n => n, StringComparer.Ordinal));
         }
 
         static T OpenFromMenu<T>(frmMain main, string item) where T : Form
@@ -63,8 +85,17 @@ namespace BrideLor.Tests
         {
             frmMain main = SignIn();
             var file = NewFile("رسید" + rnd.Next());
-            Ui.OnDialog<frm_ControlNaghshe>(f => Ui.Click(Ui.Get<Button>(f, "btnSave")));
-            Ui.Run(() => clsWinFormsHelper.openFormAsDialog(new frm_ControlNaghshe(clsEnums.ControlNaghsheType.newResidNaghshe, file.id), "رسید کنترل نقشه جدید"));
+            OpenFile(file.id, d =>
+            {
+                Ui.OnDialog<frm_ControlNaghshe>(f =>
+                {
+                    Assert.Equal("cmbUserControl txtFileIDc txtTimeResid txtdResid", Inputs(f));
+                    Assert.Equal(file.id.ToString(), Ui.Get<TextBox>(f, "txtFileIDc").Text);
+                    Ui.Click(Ui.Get<Button>(f, "btnSave"));
+                });
+                ClickItem(d, "mnuBtnNewResidNaghshe");
+                Assert.Equal("1", Ui.Get<ToolStripItem>(d, "mnuDBtnCountControl").Text);
+            });
 
             DataRow row = LastControl(file.id);
             Assert.Equal(Today, Convert.ToInt32(row["dResid"]));
@@ -78,6 +109,63 @@ namespace BrideLor.Tests
                 DataGridViewRow r = Ui.Get<DataGridView>(list, "dgv1").Rows[i];
                 Assert.Equal(clsWinFormsHelper.addSlashToDbDateFa(Today.ToString()), r.Cells["dgv1col_dEntezar"].Value);
                 Assert.Equal(clsCurrentUser.currentUser.name + " " + clsCurrentUser.currentUser.familyName, r.Cells["dgv1col_UserControl"].Value);
+            });
+        }
+
+        [Fact]
+        public void ControlAndCouncil_FromTheFile_OpenInTheirSteps()
+        {
+            SignIn();
+            var file = NewFile("گام" + rnd.Next());
+            AddControl(file.id, clsCurrentUser.currentUser.userID, 14000101);
+            OpenFile(file.id, d =>
+            {
+                Ui.OnDialog<frm_ControlNaghshe>(f =>
+                {
+                    Assert.Equal("cmbResultControl txtTimeControl txtdControl", Inputs(f));
+                    Assert.Equal(clsPersianCalendarHelper.persianDate_Alphabet(clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("14000101")), Ui.Get<TextBox>(f, "txtdResid").Text);
+                    Ui.Get<ComboBox>(f, "cmbResultControl").SelectedValue = Referred;
+                    Ui.Click(Ui.Get<Button>(f, "btnSave"));
+                });
+                ClickItem(d, "mnuBtnSabtControl");
+                Ui.OnDialog<frm_ControlNaghshe>(f =>
+                {
+                    Assert.Equal("cmbResultShora txtdShora", Inputs(f));
+                    Ui.Get<ComboBox>(f, "cmbResultShora").SelectedValue = ShoraOk;
+                    Ui.Click(Ui.Get<Button>(f, "btnSave"));
+                });
+                ClickItem(d, "mnuBtnShoraResult");
+            });
+
+            DataRow row = LastControl(file.id);
+            Assert.Equal(new object[] { 14000101, Today, Referred, Today, ShoraOk }, new[] { row["dResid"], row["dControl"], row["resultControl"], row["dShora"], row["resultShora"] }.Select(o => (object)Convert.ToInt32(o)));
+            Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblControlNaghshe WHERE fileIDc = @p0", file.id));
+        }
+
+        /// <summary>
+        /// records: the file's records, oldest first: R a receipt, then C its control (A approved,
+        /// 3 referred to council, 0 an imported empty control date), then S the council result.
+        /// </summary>
+        [Theory]
+        [InlineData("", true, false, false, true)]
+        [InlineData("R", false, true, false, true)]
+        [InlineData("RC3", false, false, true, true)]
+        [InlineData("RC3S", true, false, false, true)]
+        [InlineData("RCA", true, false, false, true)]
+        [InlineData("R RCA", true, false, false, true)]
+        [InlineData("RC0", true, true, false, false)]
+        public void FileMenuItems_FollowTheFilesLastRecord(string records, bool newResid, bool control, bool shora, bool old)
+        {
+            SignIn();
+            var file = NewFile("وضعیت" + rnd.Next());
+            foreach (string r in records.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                AddControl(file.id, null, 14000101, r.Contains("C") ? (r.Contains("C0") ? 0 : 14000105) : (object)null,
+                    r.Contains("C3") ? Referred : r.Contains("CA") ? Approved : (object)null, r.Contains("S") ? 14000110 : (object)null, r.Contains("S") ? ShoraOk : (object)null);
+            OpenFile(file.id, d =>
+            {
+                Assert.True(Ui.Get<ToolStripItem>(d, "mnuBtnControlNaghshe").Available);
+                Assert.Equal(new[] { newResid, control, shora, old },
+                    new[] { "mnuBtnNewResidNaghshe", "mnuBtnSabtControl", "mnuBtnShoraResult", "mnuBtnOldResidNaghshe" }.Select(m => Ui.Get<ToolStripItem>(d, m).Enabled));
             });
         }
 
@@ -175,33 +263,53 @@ namespace BrideLor.Tests
         }
 
         [Fact]
-        public void OldReceiptAndControl_SavesEveryFieldAndShowsInTheFilesControlList()
+        public void OldReceiptAndControl_FromTheFile_SavesEveryFieldAndOpensFromTheFilesDropDown()
         {
             SignIn();
             var file = NewFile("قدیم" + rnd.Next());
             int user = clsCurrentUser.currentUser.userID;
-            Ui.OnDialog<frm_ControlNaghsheOld>(f =>
+            bool shown = false;
+            OpenFile(file.id, d =>
             {
-                Assert.All(Ui.Get<GroupBox>(f, "grp1").Controls.OfType<Control>().Where(c => !(c is Label)), c => Assert.True(c.Enabled));
-                Assert.Equal("", Ui.Get<TextBox>(f, "txtdResid").Text);
-                Assert.Equal(-1, Ui.Get<ComboBox>(f, "cmbResultControl").SelectedIndex);
-                Ui.Get<ComboBox>(f, "cmbUserControl").SelectedValue = user;
-                Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdResid"), clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13950210"));
-                Ui.Get<TextBox>(f, "txtTimeResid").Text = "09:30";
-                Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdControl"), clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13950215"));
-                Ui.Get<TextBox>(f, "txtTimeControl").Text = "11:45";
-                Ui.Get<ComboBox>(f, "cmbResultControl").SelectedValue = Referred;
-                Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdShora"), clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13950301"));
-                Ui.Get<ComboBox>(f, "cmbResultShora").SelectedValue = ShoraOk;
-                Ui.Click(Ui.Get<Button>(f, "btnSave"));
+                var count = Ui.Get<ToolStripDropDownButton>(d, "mnuDBtnCountControl");
+                Assert.Equal("0", count.Text);
+                Ui.OnDialog<frm_ControlNaghsheOld>(f =>
+                {
+                    Assert.All(Ui.Get<GroupBox>(f, "grp1").Controls.OfType<Control>().Where(c => !(c is Label)), c => Assert.True(c.Enabled));
+                    Assert.Equal(file.id.ToString(), Ui.Get<TextBox>(f, "txtFileIDc").Text);
+                    Assert.Equal("", Ui.Get<TextBox>(f, "txtdResid").Text);
+                    Assert.Equal(-1, Ui.Get<ComboBox>(f, "cmbResultControl").SelectedIndex);
+                    Ui.Get<ComboBox>(f, "cmbUserControl").SelectedValue = user;
+                    Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdResid"), clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13950210"));
+                    Ui.Get<TextBox>(f, "txtTimeResid").Text = "09:30";
+                    Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdControl"), clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13950215"));
+                    Ui.Get<TextBox>(f, "txtTimeControl").Text = "11:45";
+                    Ui.Get<ComboBox>(f, "cmbResultControl").SelectedValue = Referred;
+                    Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdShora"), clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13950301"));
+                    Ui.Get<ComboBox>(f, "cmbResultShora").SelectedValue = ShoraOk;
+                    Ui.Click(Ui.Get<Button>(f, "btnSave"));
+                });
+                ClickItem(d, "mnuBtnOldResidNaghshe");
+
+                Assert.Equal("1", count.Text);
+                int id = Convert.ToInt32(Db.Scalar("SELECT ID FROM tblControlNaghshe WHERE fileIDc = @p0", file.id));
+                ToolStripItem item = Assert.Single(count.DropDownItems.Cast<ToolStripItem>());
+                Assert.Equal("ردیف " + id + " | " + clsPersianCalendarHelper.persianDate_Alphabet(clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13950210")) + " | ارجاع به شورا | تایید شورا", item.Text);
+                Ui.OnDialog<frm_ControlNaghshe>(f =>
+                {
+                    shown = true;
+                    Assert.Equal(file.id.ToString(), Ui.Get<TextBox>(f, "txtFileIDc").Text);
+                    Assert.Equal(clsPersianCalendarHelper.persianDate_Alphabet(clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("13950215")), Ui.Get<TextBox>(f, "txtdControl").Text);
+                    Assert.Equal(ShoraOk, Ui.Get<ComboBox>(f, "cmbResultShora").SelectedValue);
+                });
+                Ui.Click(item);
             });
-            Ui.Run(() => clsWinFormsHelper.openFormAsDialog(new frm_ControlNaghsheOld(-1, file.id), "ثبت رسيد و کنترل نقشه قديم"));
+            Assert.True(shown);
 
             DataRow row = ((DataTable)clsMysql_Commands.GetListOfControlNaghshe(file.id)).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { user, 13950210, "09:30:00", 13950215, "11:45:00", Referred, 13950301, ShoraOk },
                 new object[] { Convert.ToInt32(row["userControl"]), Convert.ToInt32(row["dResid"]), row["timeResid"].ToString(), Convert.ToInt32(row["dControl"]),
                     row["timeControl"].ToString(), Convert.ToInt32(row["resultControl"]), Convert.ToInt32(row["dShora"]), Convert.ToInt32(row["resultShora"]) });
-            Assert.Equal("ارجاع به شورا", row["resultControlCaption"]);
         }
 
         [Fact]
@@ -210,18 +318,21 @@ namespace BrideLor.Tests
             SignIn();
             var file = NewFile("بی‌نتیجه" + rnd.Next());
             AddControl(file.id, clsCurrentUser.currentUser.userID, Today);
-            Ui.OnDialog<frm_ControlNaghshe>(f => Ui.Click(Ui.Get<Button>(f, "btnSave")));
-            Ui.Run(() => clsWinFormsHelper.openFormAsDialog(new frm_ControlNaghshe(clsEnums.ControlNaghsheType.sabtControl, file.id), "ثبت کنترل نقشه"));
-            foreach (bool withReceipt in new[] { true, false })
+            OpenFile(file.id, d =>
             {
-                Ui.OnDialog<frm_ControlNaghsheOld>(f =>
+                Ui.OnDialog<frm_ControlNaghshe>(f => Ui.Click(Ui.Get<Button>(f, "btnSave")));
+                ClickItem(d, "mnuBtnSabtControl");
+                foreach (bool withReceipt in new[] { true, false })
                 {
-                    if (withReceipt) Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdResid"), DateTime.Now);
-                    Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdControl"), DateTime.Now);
-                    Ui.Click(Ui.Get<Button>(f, "btnSave"));
-                });
-                Ui.Run(() => clsWinFormsHelper.openFormAsDialog(new frm_ControlNaghsheOld(-1, file.id), "ثبت رسيد و کنترل نقشه قديم"));
-            }
+                    Ui.OnDialog<frm_ControlNaghsheOld>(f =>
+                    {
+                        if (withReceipt) Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdResid"), DateTime.Now);
+                        Ui.SetDate(Ui.Get<customTextBox_DatePicker_Fa>(f, "txtdControl"), DateTime.Now);
+                        Ui.Click(Ui.Get<Button>(f, "btnSave"));
+                    });
+                    ClickItem(d, "mnuBtnOldResidNaghshe");
+                }
+            });
 
             Assert.Equal(new[] { "نتیجه کنترل نقشه تعیین نشده است.", "نتیجه کنترل نقشه تعیین نشده است.", "تاریخ رسید نقشه تعیین نشده است." }, Ui.Messages);
             Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblControlNaghshe WHERE fileIDc = @p0", file.id));
