@@ -143,6 +143,7 @@ namespace BrideLor.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
                 clsCurrentUser.currentUser = null;
                 errors.Clear();
+                handlers.Clear();
                 OnDialog<frm_Login>(l =>
                 {
                     Get<TextBox>(l, "txtUser").Text = user;
