@@ -444,10 +444,10 @@ namespace BrideLor.Classes
                         SELECT 
                             IFNULL(SUM(bedehi),0) AS totalPrice
                         FROM fishQ
-                        WHERE dBedehiIfBedehkar >= {0}
+                        WHERE dBedehiIfBedehkar >= @dStartMonth
                         ;";
             int dStartMonth = clsWinFormsHelper.safeConvert_IntDateTimeFa(clsPersianCalendarHelper.getPersianDateInfo(DateTime.Now).firstDayOfPersianMonth_Date, -1);
-            object _dt = clsMysql_Helper.ReadFromDb(string.Format(sql, dStartMonth.SQLf()));
+            object _dt = clsMysql_Helper.ReadFromDb(sql, new MySqlParameter("@dStartMonth", dStartMonth));
             if (_dt.GetType() == typeof(DataTable))
             {
                 DataTable _dt2 = (DataTable)_dt;

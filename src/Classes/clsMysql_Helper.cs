@@ -75,7 +75,7 @@ namespace BrideLor.Classes
             return "OK";
         }
         //-----------------------------------------------------------------
-        public static object ReadFromDb(string cmdStr)
+        public static object ReadFromDb(string cmdStr, params MySqlParameter[] parameters)
         {
             string cnStr = ConnectionString_DaftarKhadamat();
             DataTable dt = new DataTable();
@@ -84,6 +84,7 @@ namespace BrideLor.Classes
             {
                 cn = new MySqlConnection(cnStr);
                 MySqlCommand cmd = new MySqlCommand(cmdStr, cn);
+                cmd.Parameters.AddRange(parameters);
                 MySqlDataReader DR;
                 int _timeOut = cn.ConnectionTimeout;
                 cn.Open();
