@@ -44,10 +44,16 @@ namespace BrideLor.Tests
         }
 
         [Fact]
-        public void DatabaseSettings_SaveTestCreateAndHostUsers()
+        public void DatabaseSettings_FromTheLoginDialog_SaveTestCreateAndHostUsers()
         {
-            frmMain main = Ui.SignIn("passAdmin");
+            Db.Setup();
             Ui.Messages.Clear();
+            Ui.OnDialog<frm_Login>(l =>
+            {
+                // A port the dialog must replace, so that saving is seen.
+                Properties.Settings.Default.MySqlPort = 1;
+                Ui.Click(Ui.Get<Button>(l, "btnSetting"));
+            });
             Ui.OnDialog<FrmSetting_DataBase>(f =>
             {
                 Ui.Get<TextBox>(f, "txtMySqlServerName").Text = "localhost";
@@ -70,7 +76,11 @@ namespace BrideLor.Tests
                 Ui.Click(Ui.Get<Button>(f, "btnDeleteUser"));
                 Assert.Equal(0L, Db.Count("SELECT COUNT(*) FROM mysql.user WHERE user = 'SolvofenUserKhadamat' AND host = '127.0.0.1'"));
             });
-            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "toolStripMenuItem1")));
+            Ui.Run(() =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+                new frmMain().Show();
+            });
 
             Assert.Equal(Db.Port, Properties.Settings.Default.MySqlPort);
             Assert.Equal(new[] { "Test Is OK.", "حذف دیتابیس با موفقیت انجام شد.", "ایجاد دیتابیس با موفقیت انجام شد.",
@@ -79,25 +89,24 @@ namespace BrideLor.Tests
         }
 
         [Fact]
-        public void DatePicker_WritesTagAndText()
+        public void DatePicker_FromADateBox_WritesTagAndText()
         {
-            Ui.SignIn();
-            Ui.Run(() =>
+            frmMain main = Ui.SignIn("passMali");
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuMali_HazineList")));
+            var box = Ui.Get<Classes.customObjects.customTextBox_DatePicker_Fa>(Ui.Open<frm_HazineList>(), "txtdStart");
+            Ui.OnDialog<frmMiniCalendar>(cal =>
             {
-                var box = new Classes.customObjects.customTextBox_DatePicker_Fa();
-                var host = new Form();
-                host.Controls.Add(box);
-                host.Show();
-                var cal = new frmMiniCalendar();
-                cal.Init(box.Handle, new DateTime(2024, 3, 25));
-                cal.Show();
                 Assert.Equal("فروردین 1403", Ui.Get<Label>(cal, "labMonth").Text);
                 Ui.Click(Ui.Get<Button>(cal, "btnNextMonth"));
                 Ui.Click(Ui.Get<Panel>(cal, "pnlDays").Controls["btnDay31"]);
+                Assert.True(cal.IsDisposed || !cal.Visible);
+            });
+            Ui.Run(() =>
+            {
+                box.Tag = new DateTime(2024, 3, 25);
+                Ui.Click(box.Controls[0]);
                 Assert.Equal(new DateTime(2024, 5, 20), box.Tag);
                 Assert.Equal("31 اردیبهشت 1403", box.Text);
-                Assert.True(cal.IsDisposed || !cal.Visible);
-                host.Close();
             });
         }
     }
