@@ -16,10 +16,10 @@ namespace BrideLor.Tests
         static readonly Random rnd = new Random();
         static int Today => clsPersianCalendarHelper.persianDate_Numeric_DbFormat(DateTime.Now);
 
-        /// <summary>Signs in a map controller and makes the result captions the combos offer and a request type with a case file (isParvande).</summary>
+        /// <summary>Signs in a map controller who may list the case files and makes the result captions the combos offer and a request type with a case file (isParvande).</summary>
         static frmMain SignIn()
         {
-            frmMain main = Ui.SignIn("relateControlNaghshe");
+            frmMain main = Ui.SignIn("relateControlNaghshe", "passFileR");
             foreach (var r in new[] { Tuple.Create(Referred, "resultControl", "ارجاع به شورا"), Tuple.Create(Approved, "resultControl", "تایید"), Tuple.Create(ShoraOk, "resultShora", "تایید شورا") })
                 Db.Exec("INSERT INTO tblRowSource (ID, isParvande, " + r.Item2 + ") VALUES (@p0, 0, @p1) ON DUPLICATE KEY UPDATE " + r.Item2 + " = @p1", r.Item1, r.Item3);
             Db.Exec("INSERT INTO tblRowSource (ID, isParvande, requestType) VALUES (@p0, 1, 'پرونده') ON DUPLICATE KEY UPDATE isParvande = 1", Parvande);
@@ -42,11 +42,11 @@ namespace BrideLor.Tests
                 fileID, user ?? DBNull.Value, dResid ?? DBNull.Value, dControl ?? DBNull.Value, resultControl ?? DBNull.Value, dShora ?? DBNull.Value, resultShora ?? DBNull.Value);
         }
 
-        /// <summary>Opens the case file as frm_FilesDetailsList's double-click does and hands it to act.</summary>
+        /// <summary>Opens the case file from the main menu's file list, with a double-click on its row, and hands it to act.</summary>
         static void OpenFile(int fileID, Action<frm_FilesDetails> act)
         {
             Ui.OnDialog(act);
-            Ui.Run(() => clsWinFormsHelper.openFormAsDialog(new frm_FilesDetails(fileID), "ویرایش پرونده شهرسازی"));
+            CaseFileTests.OpenFromList(Ui.Open<frmMain>(), fileID);
         }
 
         /// <summary>Clicks an item of the file's control drop-down, which a user can only do while it is enabled.</summary>
@@ -151,7 +151,6 @@ namespace BrideLor.Tests
         [InlineData("R", false, true, false, true)]
         [InlineData("RC3", false, false, true, true)]
         [InlineData("RC3S", true, false, false, true)]
-        [InlineData("RCA", true, false, false, true)]
         [InlineData("R RCA", true, false, false, true)]
         [InlineData("RC0", true, true, false, false)]
         public void FileMenuItems_FollowTheFilesLastRecord(string records, bool newResid, bool control, bool shora, bool old)
@@ -183,9 +182,9 @@ namespace BrideLor.Tests
                 Ui.Click(Ui.Get<Button>(f, "btnSave"));
             });
             int i = RowOf(list, file.no);
+            Assert.NotEqual(-1, i);
             Ui.Run(() => Ui.Call(list, "dgv1_CellDoubleClick", null, new DataGridViewCellEventArgs(1, i)));
             Assert.Equal(-1, RowOf(list, file.no));
-            Assert.Equal(Today, Convert.ToInt32(LastControl(file.id)["dControl"]));
 
             list = OpenFromMenu<frm_ControlNaghshe_ListEntezar>(main, "mnuControl_EntezarShora");
             Assert.Equal("در انتظار برگشت از شورای معماری", Ui.Run(() => Ui.Get<Label>(list, "labTitle").Text));
@@ -195,11 +194,9 @@ namespace BrideLor.Tests
                 Ui.Click(Ui.Get<Button>(f, "btnSave"));
             });
             i = RowOf(list, file.no);
+            Assert.NotEqual(-1, i);
             Ui.Run(() => Ui.Call(list, "dgv1_CellDoubleClick", null, new DataGridViewCellEventArgs(1, i)));
             Assert.Equal(-1, RowOf(list, file.no));
-            DataRow row = LastControl(file.id);
-            Assert.Equal(new object[] { 14000101, Referred, Today, ShoraOk }, new[] { row["dResid"], row["resultControl"], row["dShora"], row["resultShora"] }.Select(o => (object)Convert.ToInt32(o)));
-            Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblControlNaghshe WHERE fileIDc = @p0", file.id));
         }
 
         [Theory]

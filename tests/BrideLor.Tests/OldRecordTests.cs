@@ -142,46 +142,13 @@ namespace BrideLor.Tests
             });
         }
 
-        [Fact]
-        public void OldTashkil_OpensAsCaseFileLinkDoes()
-        {
-            Ui.SignIn("passFileTashkil");
-            long fileNo = rnd.Next(100000, 999999);
-            int id = InsertOld("tblOldTashkil", "file_no", fileNo, "code_nosazi", "12345-678-9012", "baz_adam_reason", "عدم حضور مالک");
-            InsertOld("tblOldTashkil", "file_no", fileNo, "check7", false);
-            Ui.Run(() =>
-            {
-                frm_OldTashkil frm = new frm_OldTashkil(id);
-                frm.StartPosition = FormStartPosition.CenterScreen;
-                frm.Show();
-                AssertShowsRow(frm, "tblOldTashkil", id, true, "ID", "userEnteghal", "dEnteghal");
-                frm.Close();
-            });
-        }
-
-        [Fact]
-        public void OldControl_OpensAsCaseFileLinkDoes()
-        {
-            Ui.SignIn("passFileTashkil");
-            long fileNo = rnd.Next(100000, 999999);
-            InsertOld("tblOldControl", "file_no", fileNo);
-            int id = InsertOld("tblOldControl", "file_no", fileNo);
-            Ui.Run(() =>
-            {
-                frm_OldControl frm = new frm_OldControl(id);
-                frm.StartPosition = FormStartPosition.CenterScreen;
-                frm.Show();
-                AssertShowsRow(frm, "tblOldControl", id, true);
-                frm.Close();
-            });
-        }
-
+        /// <summary>skipped: the columns the viewer does not show, space-separated.</summary>
         [Theory]
-        [InlineData("tblOldTashkil", "file_no", "mnuDBtnOldTashkilCount", typeof(frm_OldTashkil))]
-        [InlineData("tblOldEstelam", "file_no", "mnuDBtnOldEstelamCount", typeof(frm_OldEstelam))]
-        [InlineData("tblOldControl", "file_no", "mnuDBtnOldControlCount", typeof(frm_OldControl))]
-        [InlineData("tblOldNosazi", "code_nosazi", "mnuDBtnOldNosaziCount", typeof(frm_OldNosazi))]
-        public void OldRecord_ListedAndOpenedFromCaseFile(string table, string key, string dropDown, Type viewer)
+        [InlineData("tblOldTashkil", "file_no", "mnuDBtnOldTashkilCount", typeof(frm_OldTashkil), true, "ID userEnteghal dEnteghal")]
+        [InlineData("tblOldEstelam", "file_no", "mnuDBtnOldEstelamCount", typeof(frm_OldEstelam), true, "")]
+        [InlineData("tblOldControl", "file_no", "mnuDBtnOldControlCount", typeof(frm_OldControl), true, "")]
+        [InlineData("tblOldNosazi", "code_nosazi", "mnuDBtnOldNosaziCount", typeof(frm_OldNosazi), false, "ID d_tash_sys check1")]
+        public void OldRecord_ListedAndOpenedFromCaseFile(string table, string key, string dropDown, Type viewer, bool readOnly, string skipped)
         {
             frmMain main = Ui.SignIn("passFileTashkil", "passFileW", "passAdmin");
             int me = Ui.Run(() => clsCurrentUser.currentUser.userID);
@@ -192,8 +159,6 @@ namespace BrideLor.Tests
             int fileID = Convert.ToInt32(Db.Scalar("INSERT INTO tblFiles (fileNo, codeNosazi, userTashkil, dDaftari) VALUES (@p0, @p1, @p2, 14030110); SELECT LAST_INSERT_ID();", fileNo, code, me));
             InsertOld(table, key, keyValue);
             int id = InsertOld(table, key, keyValue);
-            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuFileDetails_List")));
-            var list = Ui.Open<frm_FilesDetailsList>();
             bool seen = false;
             Ui.OnDialog<frm_FilesDetails>(d =>
             {
@@ -203,18 +168,11 @@ namespace BrideLor.Tests
                 Ui.Click(menu.DropDownItems.Cast<ToolStripItem>().Single(i => (int)i.Tag == id));
                 Form v = Application.OpenForms.Cast<Form>().Last(f => f.GetType() == viewer);
                 Assert.True(v.Visible && !v.Modal);
-                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f == v);
+                AssertShowsRow(v, table, id, readOnly, skipped.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
                 seen = true;
                 v.Close();
             });
-            Ui.Run(() =>
-            {
-                var dgv = Ui.Get<DataGridView>(list, "dgv1");
-                int row = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["dgv1col_FileID"].Value) == fileID).Index;
-                dgv.ClearSelection();
-                dgv.Rows[row].Selected = true;
-                Ui.Call(list, "dgv1_CellDoubleClick", null, new DataGridViewCellEventArgs(1, row));
-            });
+            CaseFileTests.OpenFromList(main, fileID);
             Assert.True(seen);
         }
     }

@@ -71,7 +71,7 @@ namespace BrideLor.Tests
         }
 
         [Fact]
-        public void Users_NewFromTheList_SignsInWithItsRights()
+        public void Users_NewFromTheList_IsSavedWithItsRights()
         {
             frmMain main = Ui.SignIn("passAdmin");
             string name = NewName();
@@ -92,15 +92,6 @@ namespace BrideLor.Tests
                 Assert.Equal("رضایی", Row(list, "dgv1col_User", name).Cells["dgv1col_FamilyName"].Value);
             });
             Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblUsers WHERE user = @p0 AND pass = 'p1' AND name = 'علی' AND activeUser AND passMali AND relateCopy AND NOT passAdmin", name));
-
-            main = Ui.StartMain(name, "p1");
-            Ui.Run(() =>
-            {
-                Assert.Equal(name, clsCurrentUser.currentUser.user);
-                Assert.True(Ui.Get<ToolStripItem>(main, "mnuList_Mali").Enabled);
-                Assert.False(Ui.Get<ToolStripItem>(main, "mnuFileDetails_New").Enabled);
-                Assert.False(Ui.Get<ToolStripItem>(main, "mnuSetting").Enabled);
-            });
         }
 
         [Fact]

@@ -56,6 +56,14 @@ namespace BrideLor.Tests
                 user, Null(nosaziIDr), Null(codeNosazir), Null(fileIDr), Null(fileNOr), 1000, 1, Today(), Today());
         }
 
+        /// <summary>An other-matters (sayer) tariff type, 7401.</summary>
+        static int SayerType()
+        {
+            Db.Exec("INSERT IGNORE INTO tblTarefeType (ID, sort, tarefeType, priceGuide, tedadPermit, adminPermit, darkhastShahrsazi, sayerShahrsazi, nosazi, sayer, "
+                + "relateTashkil, relateBazdid, relateBarrasiKhalaf, relateControlNaghshe, relateCopy, onlyControlNaghshe) VALUES (7401, 1, 'بلیط مترو', 50000, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0)");
+            return 7401;
+        }
+
         static int AddSayerSlip(int user, long number, string customer)
         {
             int id = AddSlip(user, -1, -1);
@@ -169,6 +177,7 @@ namespace BrideLor.Tests
             long code = NewCode();
             int id = Insert("tblNosazi", "userNosazi, codeNosazi, dDaftari", clsCurrentUser.currentUser.userID, code, Today());
             int opened = -1;
+            bool openedNew = false;
             Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuNosazi_List")));
             Ui.Run(() =>
             {
@@ -178,9 +187,9 @@ namespace BrideLor.Tests
                 DataGridView dgv = Ui.Get<DataGridView>(list, "dgv1");
                 Assert.Equal(new[] { id }, Ids(dgv, "dgv1col_NosaziID"));
 
-                Ui.OnDialog<frm_Nosazi>(f => opened = Ui.Get<int>(f, "nosaziID"));
+                Ui.OnDialog<frm_Nosazi>(f => openedNew = Ui.Get<int>(f, "nosaziID") == -1);
                 Ui.Click(Ui.Get<Button>(list, "btnNewItem"));
-                Assert.Equal(-1, opened);
+                Assert.True(openedNew);
                 Ui.OnDialog<frm_Nosazi>(f => opened = Ui.Get<int>(f, "nosaziID"));
                 DoubleClickRow(list, dgv, 0);
                 Assert.Equal(id, opened);
@@ -202,8 +211,7 @@ namespace BrideLor.Tests
             frmMain main = Ui.SignIn("passAdmin", "passNosaziTashkil");
             int me = clsCurrentUser.currentUser.userID;
             Db.Exec("INSERT IGNORE INTO tblRowSource (ID, isParvande, paymentMethod) VALUES (7402, 0, 'cash')");
-            Db.Exec("INSERT IGNORE INTO tblTarefeType (ID, sort, tarefeType, priceGuide, tedadPermit, adminPermit, darkhastShahrsazi, sayerShahrsazi, nosazi, sayer, "
-                + "relateTashkil, relateBazdid, relateBarrasiKhalaf, relateControlNaghshe, relateCopy, onlyControlNaghshe) VALUES (7401, 1, 'بلیط مترو', 50000, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0)");
+            int type = SayerType();
             long number = 900000000L + rnd.Next(1, 99999999);
             int payID = -1, rows = 0;
             string debt = null, debtAfter = null, refused = null;
@@ -218,7 +226,7 @@ namespace BrideLor.Tests
                 {
                     Ui.OnDialog<frm_Fish>(f =>
                     {
-                        Ui.Get<ComboBox>(f, "cmbTarefeType").SelectedValue = 7401;
+                        Ui.Get<ComboBox>(f, "cmbTarefeType").SelectedValue = type;
                         Ui.Get<ComboBox>(f, "cmbUserEghdamSys").SelectedValue = me;
                         Ui.Click(Ui.Get<Button>(f, "btnSave"));
                     });
@@ -298,7 +306,8 @@ namespace BrideLor.Tests
 
         /// <summary>
         /// An other-matters row opens frm_Sayer with that number's slips, whose double-click opens
-        /// the slip; a row with only a renovation code matches no owner and opens nothing.
+        /// the slip with its other-matters tariff type; a row with only a renovation code matches
+        /// no owner and opens nothing.
         /// </summary>
         [Fact]
         public void Sandoogh_DoubleClickOnOtherMatters_OpensThem_AndACodeOnlyRowNothing()
@@ -308,7 +317,8 @@ namespace BrideLor.Tests
             long number = 800000000L + rnd.Next(1, 99999999);
             int codeOnlySlip = AddSlip(me, -1, NewCode());
             int sayerSlip = AddSayerSlip(me, number, "حسن کریمی");
-            int sayerSlip2 = AddSayerSlip(me, number, "حسن کریمی");
+            int sayerSlip2 = AddSayerSlip(me, number, "حسن کریمی"), type = SayerType();
+            Db.Exec("UPDATE tblFish SET tarefeType = @p0 WHERE fishID = @p1", type, sayerSlip2);
             AddSayerSlip(me, number + 1, "دیگری");
             var openedSayers = new List<int>();
             int sayerRows = 0, openedFish = -1;
@@ -324,7 +334,11 @@ namespace BrideLor.Tests
                 sayerRows = slips.Rows.Count;
                 int row = Ids(slips, "dgv1col_FishID").IndexOf(sayerSlip2);
                 if (row < 0) return;
-                Ui.OnDialog<frm_Fish>(x => openedFish = x.fishID);
+                Ui.OnDialog<frm_Fish>(x =>
+                {
+                    openedFish = x.fishID;
+                    Assert.Equal(type, Ui.Get<ComboBox>(x, "cmbTarefeType").SelectedValue);
+                });
                 DoubleClickRow(s, slips, row);
             };
             Ui.OnDialog(onSayer);

@@ -198,7 +198,7 @@ namespace BrideLor.Tests
                     Assert.Equal(1, tolls.Rows.Count);
                     Assert.Equal(1, plans.Rows.Count);
                     Assert.Equal(motor ? "ایران " + p3 + " - 12345" : "ایران 45 - " + p3 + " ب 12", plans.Rows[0].Cells["dgv2col_Pelak"].Value);
-                    Assert.NotEqual("", tolls.Rows[0].Cells["dgv1col_dAvarezVosol"].Value);
+                    Assert.Equal(clsPersianCalendarHelper.persianDate_Alphabet(clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat("14030106")), tolls.Rows[0].Cells["dgv1col_dAvarezVosol"].Value);
                     Assert.Equal("", plans.Rows[0].Cells["dgv2col_dTarhVosol"].Value);
                 });
                 Ui.Click(Ui.Get<ToolStripItem>(f, "mnuBtnPelakSearch"));
