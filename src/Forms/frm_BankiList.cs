@@ -102,14 +102,7 @@ namespace BrideLor.Forms
 
         private void fill_cmbUser()
         {
-            object data = clsMysql_Commands.Get_AllUsers();
-            if (data.GetType() == typeof(DataTable))
-            {
-                cmbUser.DataSource = (DataTable)data;
-                cmbUser.DisplayMember = "fullName";
-                cmbUser.ValueMember = "userID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbUser);
+            clsWinFormsHelper.fillComboBox(cmbUser, clsMysql_Commands.Get_AllUsers(), "fullName", "userID");
         }
 
         public void fill_dgv1()

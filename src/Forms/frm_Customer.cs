@@ -64,14 +64,7 @@ namespace BrideLor.Forms
 
         private void fill_cmbUserCustomer()
         {
-            object objDt = clsMysql_Commands.Get_AllUsers();
-            if (objDt.GetType() == typeof(DataTable))
-            {
-                cmbUserCustomer.DataSource = (DataTable)objDt;
-                cmbUserCustomer.DisplayMember = "fullName";
-                cmbUserCustomer.ValueMember = "userID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbUserCustomer);
+            clsWinFormsHelper.fillComboBox(cmbUserCustomer, clsMysql_Commands.Get_AllUsers(), "fullName", "userID");
         }
 
         private bool checkData()

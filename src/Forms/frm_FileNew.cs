@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BrideLor.Classes;
+using BrideLor.Classes.customObjects;
 
 namespace BrideLor.Forms
 {
@@ -18,15 +19,23 @@ namespace BrideLor.Forms
             // takes the code the user types.
             long fileNo = clsWinFormsHelper.safeConvert_Long(txtFileNo.Text, -1);
             int filesCount = clsMysql_Commands.GetCount_FileNo_In_tblFiles(fileNo);
-            long codeNosazi = clsMysql_Commands.Get_CodeNosazi_OfFileNo(fileNo);
-
-            if (codeNosazi > 0) txtCodeNosazi.Text = codeNosazi.ToString();
-            else if (!txtCodeNosazi.Enabled) txtCodeNosazi.Text = "";
-            txtCodeNosazi.Enabled = (codeNosazi <= 0);
+            fill_CodeNosazi_OfFileNo(txtCodeNosazi, fileNo);
 
             if (filesCount > 0) labFileNoState.Text = "برای این شماره پرونده " + filesCount.ToString() + " درخواست ثبت شده است.";
             else if (fileNo > 0) labFileNoState.Text = "شماره پرونده جدید";
             else labFileNoState.Text = "";
+        }
+
+        /// <summary>
+        /// Fills and locks the code box with the code the number already has; a number with none
+        /// unlocks the box (and empties it if it was locked). Shared with frm_FilesSayer.
+        /// </summary>
+        internal static void fill_CodeNosazi_OfFileNo(customTextBox_CodeNosazi_3parted txtCodeNosazi, long fileNo)
+        {
+            long codeNosazi = clsMysql_Commands.Get_CodeNosazi_OfFileNo(fileNo);
+            if (codeNosazi > 0) txtCodeNosazi.Text = codeNosazi.ToString();
+            else if (!txtCodeNosazi.Enabled) txtCodeNosazi.Text = "";
+            txtCodeNosazi.Enabled = (codeNosazi <= 0);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -115,26 +115,12 @@ namespace BrideLor.Forms
 
         private void fill_cmbUserTashkil()
         {
-            object o = clsMysql_Commands.Get_AllUsers();
-            if (o.GetType() == typeof(DataTable))
-            {
-                cmbUserTashkil.DataSource = (DataTable)o;
-                cmbUserTashkil.DisplayMember = "fullName";
-                cmbUserTashkil.ValueMember = "userID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbUserTashkil);
+            clsWinFormsHelper.fillComboBox(cmbUserTashkil, clsMysql_Commands.Get_AllUsers(), "fullName", "userID");
         }
 
         private void fill_cmbRequestType()
         {
-            object o = clsMysql_Commands.Get_RowSources("requestType");
-            if (o.GetType() == typeof(DataTable))
-            {
-                cmbRequestType.DataSource = (DataTable)o;
-                cmbRequestType.DisplayMember = "requestType";
-                cmbRequestType.ValueMember = "ID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbRequestType);
+            clsWinFormsHelper.fillComboBox(cmbRequestType, clsMysql_Commands.Get_RowSources("requestType"), "requestType", "ID");
         }
 
         public void fill_dgv1()
@@ -186,22 +172,7 @@ namespace BrideLor.Forms
 
         private void delete_File()
         {
-            var messageResult = MessageBox.Show("آیا از حذف این پرونده مطمئن هستید؟", "حذف",
-                                     MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
-            if (messageResult == DialogResult.Yes)
-            {
-                int rowIndex = dgv1.SelectedRows[0].Index;
-                int id = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_FileID.Index].Value.ToString(), -1);
-                string result = clsMysql_Commands.Delete_FileDetails(id);
-                if (result == "OK")
-                {
-                    fill_dgv1();
-                }
-                else
-                {
-                    MessageBox.Show("Error: " + result, "خطا");
-                }
-            }
+            frm_HazineList.deleteSelectedRow(dgv1, dgv1col_FileID, "آیا از حذف این پرونده مطمئن هستید؟", clsMysql_Commands.Delete_FileDetails, fill_dgv1);
         }
     }
 }

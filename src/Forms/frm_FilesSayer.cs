@@ -55,10 +55,7 @@ namespace BrideLor.Forms
             // The code is filled as for a new file: from the number's first file or other-matters
             // slip, and then locked.
             fileNOr = clsWinFormsHelper.safeConvert_Long(txtFileNo.Text, -1);
-            long codeNosazi = clsMysql_Commands.Get_CodeNosazi_OfFileNo(fileNOr);
-            if (codeNosazi > 0) txtCodeNosazi.Text = codeNosazi.ToString();
-            else if (!txtCodeNosazi.Enabled) txtCodeNosazi.Text = "";
-            txtCodeNosazi.Enabled = (codeNosazi <= 0);
+            frm_FileNew.fill_CodeNosazi_OfFileNo(txtCodeNosazi, fileNOr);
             fill_dgv1();
         }
 
@@ -78,6 +75,10 @@ namespace BrideLor.Forms
         {
             frm_Payment x = new frm_Payment(-1, fileNOr, -1, txtCodeNosazi.get_CodeNosazi_AsLong(-1), mandeh, clsEnums.TarefeTypeDestination.sayerShahrsazi);
             clsWinFormsHelper.openFormAsDialog(x, "ثبت وصولی جدید");
+            // With no file on the payment AddNew_Payment links no slip, so the number's slips are
+            // linked here as frm_Sayer links its own.
+            DataTable d = dgv1.DataSource as DataTable;
+            if (x.payID > 0 && d != null) frm_Sayer.linkSlipsToPayment(d, x.payID);
             fill_dgv1();
         }
 

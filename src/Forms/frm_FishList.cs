@@ -121,21 +121,7 @@ namespace BrideLor.Forms
 
         private void delete_Fish()
         {
-            DialogResult result = MessageBox.Show("آیا از حذف این تعرفه مطمئن هستید؟", "حذف", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
-            if (result == DialogResult.Yes)
-            {
-                int rowIndex = dgv1.SelectedRows[0].Index;
-                int fishID = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_FishID.Index].Value, -1);
-                string deleteResult = clsMysql_Commands.Delete_Fish(fishID);
-                if (deleteResult == "OK")
-                {
-                    fill_dgv1();
-                }
-                else
-                {
-                    MessageBox.Show("Error: " + deleteResult, "خطا");
-                }
-            }
+            frm_HazineList.deleteSelectedRow(dgv1, dgv1col_FishID, "آیا از حذف این تعرفه مطمئن هستید؟", clsMysql_Commands.Delete_Fish, fill_dgv1);
         }
     }
 }

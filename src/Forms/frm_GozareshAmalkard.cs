@@ -100,7 +100,9 @@ namespace BrideLor.Forms
                 show(txtHazineVAT, clsWinFormsHelper.safeConvert_Int(dt.Compute("SUM(VAT)", ""), 0));
             }
 
-            // The debts are of every slip not yet paid, whatever the range.
+            // The debts ignore the range: the first box sums every slip's debt, the month box the
+            // debt of slips whose debt date (final date, else slip date) is on or after the first
+            // day of the current Persian month.
             show(txtBedehi, clsMysql_Commands.GetFishQ_SumOf_Bedehi());
             show(txtBedehiMonth, clsMysql_Commands.GetFishQ_SumOf_BedehiMonth());
 

@@ -154,17 +154,9 @@ namespace BrideLor.Forms
         /// </summary>
         internal static void fill_cmbRowSource(ComboBox cmb, string column)
         {
-            object data = clsMysql_Commands.Get_RowSources(column);
-            if (data.GetType() == typeof(DataTable))
-            {
-                DataTable dt = (DataTable)data;
-                cmb.DataSource = dt;
-                cmb.DisplayMember = column;
-                cmb.ValueMember = "ID";
-            }
             // This runs even when loading fails, so an empty combo still has SelectedIndex -1 and
             // adds no filter.
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmb);
+            clsWinFormsHelper.fillComboBox(cmb, clsMysql_Commands.Get_RowSources(column), column, "ID");
         }
 
         public void fill_dgv1()
@@ -244,8 +236,8 @@ namespace BrideLor.Forms
         }
 
         /// <summary>
-        /// Deletes the selected row behind a confirm box. Shared by the lists of expenses, bank
-        /// transfers and balance changes.
+        /// Deletes the selected row behind a confirm box. Shared by the lists (expenses, bank
+        /// transfers, balance changes, files, slips, payments, renovation, traffic plan).
         /// </summary>
         internal static void deleteSelectedRow(DataGridView dgv1, DataGridViewColumn dgv1col_ID, string question, Func<int, string> delete, Action fill_dgv1)
         {

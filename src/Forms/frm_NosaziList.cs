@@ -115,26 +115,12 @@ namespace BrideLor.Forms
 
         private void fill_cmbUserNosazi()
         {
-            object o = clsMysql_Commands.Get_AllUsers();
-            if (o.GetType() == typeof(DataTable))
-            {
-                cmbUserNosazi.DataSource = (DataTable)o;
-                cmbUserNosazi.DisplayMember = "fullName";
-                cmbUserNosazi.ValueMember = "userID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbUserNosazi);
+            clsWinFormsHelper.fillComboBox(cmbUserNosazi, clsMysql_Commands.Get_AllUsers(), "fullName", "userID");
         }
 
         private void fill_cmbRequestType()
         {
-            object o = clsMysql_Commands.Get_RowSources("requestTypeNosazi");
-            if (o.GetType() == typeof(DataTable))
-            {
-                cmbRequestType.DataSource = (DataTable)o;
-                cmbRequestType.DisplayMember = "requestTypeNosazi";
-                cmbRequestType.ValueMember = "ID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbRequestType);
+            clsWinFormsHelper.fillComboBox(cmbRequestType, clsMysql_Commands.Get_RowSources("requestTypeNosazi"), "requestTypeNosazi", "ID");
         }
 
         public void fill_dgv1()
@@ -153,14 +139,11 @@ namespace BrideLor.Forms
             {
                 DataTable d = (DataTable)o;
                 d.Columns.Add("codeNosazi_Formated", typeof(string));
-                d.Columns.Add("dDaftari_Fa", typeof(string));
+                clsWinFormsHelper.addPersianDateColumn(d, "dDaftari");
                 foreach (DataRow r in d.Rows)
                 {
                     long codeNosazi = clsWinFormsHelper.safeConvert_Long(r["codeNosazi"].ToString(), 0);
                     if (codeNosazi > 0) r["codeNosazi_Formated"] = clsWinFormsHelper.convertTo_CodeNosaziOld(codeNosazi);
-                    string dDaftari = r["dDaftari"].ToString();
-                    if (dDaftari != "")
-                        r["dDaftari_Fa"] = clsPersianCalendarHelper.persianDate_Alphabet(clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(dDaftari));
                 }
                 dgv1.DataSource = d;
                 dgv1.Refresh();
@@ -182,20 +165,7 @@ namespace BrideLor.Forms
 
         private void delete_Nosazi()
         {
-            var messageResult = MessageBox.Show("آیا از حذف این رکورد مطمئن هستید؟", "حذف",
-                                     MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
-            if (messageResult == DialogResult.Yes)
-            {
-                var result = clsMysql_Commands.Delete_Nosazi(selectedNosaziID());
-                if (result == "OK")
-                {
-                    fill_dgv1();
-                }
-                else
-                {
-                    MessageBox.Show("Error: " + result, "خطا");
-                }
-            }
+            frm_HazineList.deleteSelectedRow(dgv1, dgv1col_NosaziID, "آیا از حذف این رکورد مطمئن هستید؟", clsMysql_Commands.Delete_Nosazi, fill_dgv1);
         }
     }
 }

@@ -111,26 +111,12 @@ namespace BrideLor.Forms
 
         private void fill_cmbPaymentMethod()
         {
-            object o = clsMysql_Commands.Get_RowSources("paymentMethod");
-            if (o.GetType() == typeof(DataTable))
-            {
-                cmbPaymentMethod.DataSource = (DataTable)o;
-                cmbPaymentMethod.DisplayMember = "paymentMethod";
-                cmbPaymentMethod.ValueMember = "ID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbPaymentMethod);
+            clsWinFormsHelper.fillComboBox(cmbPaymentMethod, clsMysql_Commands.Get_RowSources("paymentMethod"), "paymentMethod", "ID");
         }
 
         private void fill_cmbUser()
         {
-            object o = clsMysql_Commands.Get_AllUsers();
-            if (o.GetType() == typeof(DataTable))
-            {
-                cmbUser.DataSource = (DataTable)o;
-                cmbUser.DisplayMember = "fullName";
-                cmbUser.ValueMember = "userID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbUser);
+            clsWinFormsHelper.fillComboBox(cmbUser, clsMysql_Commands.Get_AllUsers(), "fullName", "userID");
         }
 
         private bool checkData()

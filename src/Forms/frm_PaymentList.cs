@@ -122,21 +122,7 @@ namespace BrideLor.Forms
 
         private void delete_Payment()
         {
-            DialogResult result = MessageBox.Show("آیا از حذف این وصولی مطمئن هستید؟", "حذف", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
-            if (result == DialogResult.Yes)
-            {
-                int rowIndex = dgv1.SelectedRows[0].Index;
-                int payID = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_PayID.Index].Value, -1);
-                string deleteResult = clsMysql_Commands.Delete_Payment(payID);
-                if (deleteResult == "OK")
-                {
-                    fill_dgv1();
-                }
-                else
-                {
-                    MessageBox.Show("Error: " + deleteResult, "خطا");
-                }
-            }
+            frm_HazineList.deleteSelectedRow(dgv1, dgv1col_PayID, "آیا از حذف این وصولی مطمئن هستید؟", clsMysql_Commands.Delete_Payment, fill_dgv1);
         }
     }
 }

@@ -76,26 +76,12 @@ namespace BrideLor.Forms
 
         private void fill_cmbUserPay()
         {
-            object o = clsMysql_Commands.Get_AllUsers();
-            if (o.GetType() == typeof(DataTable))
-            {
-                cmbUserPay.DataSource = (DataTable)o;
-                cmbUserPay.DisplayMember = "fullName";
-                cmbUserPay.ValueMember = "userID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbUserPay);
+            clsWinFormsHelper.fillComboBox(cmbUserPay, clsMysql_Commands.Get_AllUsers(), "fullName", "userID");
         }
 
         private void fill_cmbPayMethod()
         {
-            object o = clsMysql_Commands.Get_RowSources("paymentMethod");
-            if (o.GetType() == typeof(DataTable))
-            {
-                cmbPayMethod.DataSource = (DataTable)o;
-                cmbPayMethod.DisplayMember = "paymentMethod";
-                cmbPayMethod.ValueMember = "ID";
-            }
-            clsWinFormsHelper.setComboBoxAsNotSelected(cmbPayMethod);
+            clsWinFormsHelper.fillComboBox(cmbPayMethod, clsMysql_Commands.Get_RowSources("paymentMethod"), "paymentMethod", "ID");
         }
 
         public void fill_dgv1()

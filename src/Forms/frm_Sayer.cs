@@ -70,9 +70,7 @@ namespace BrideLor.Forms
         }
 
         /// <summary>
-        /// Pays the number's debt through frm_Payment, then links its slips to the new payment as
-        /// AddNew_Payment links a file's slips: an empty advance link takes the payment, and so
-        /// does an empty final link of a slip that has its final date.
+        /// Pays the number's debt through frm_Payment, then links its slips to the new payment.
         /// </summary>
         private void btnPayment_Click(object sender, EventArgs e)
         {
@@ -86,19 +84,26 @@ namespace BrideLor.Forms
             }
             frm_Payment frm = new frm_Payment(-1, -1, -1, -1, bedehi, clsEnums.TarefeTypeDestination.sayer);
             clsWinFormsHelper.openFormAsDialog(frm, "ثبت وصولی جدید");
-            if (frm.payID > 0)
-            {
-                foreach (DataRow r in d.Rows)
-                {
-                    int payIDf = clsWinFormsHelper.safeConvert_Int(r["payIDf"].ToString(), -1);
-                    int payIDfAlalhesab = clsWinFormsHelper.safeConvert_Int(r["payIDfAlalhesab"].ToString(), -1);
-                    if (payIDf == -1 && r["dFishGhatee"].ToString() != "") payIDf = frm.payID;
-                    if (payIDfAlalhesab == -1) payIDfAlalhesab = frm.payID;
-                    string result = clsMysql_Commands.Update_Fish_payIDs(clsWinFormsHelper.safeConvert_Int(r["fishID"].ToString(), -1), payIDf, payIDfAlalhesab);
-                    if (result != "OK") MessageBox.Show("Error: " + result, "خطا");
-                }
-            }
+            if (frm.payID > 0) linkSlipsToPayment(d, frm.payID);
             fill_dgv1();
+        }
+
+        /// <summary>
+        /// Links a list's slips to a new payment as AddNew_Payment links a file's slips: an empty
+        /// advance link takes the payment, and so does an empty final link of a slip that has its
+        /// final date. Shared with frm_FilesSayer, whose payments carry no file either.
+        /// </summary>
+        internal static void linkSlipsToPayment(DataTable d, int payID)
+        {
+            foreach (DataRow r in d.Rows)
+            {
+                int payIDf = clsWinFormsHelper.safeConvert_Int(r["payIDf"].ToString(), -1);
+                int payIDfAlalhesab = clsWinFormsHelper.safeConvert_Int(r["payIDfAlalhesab"].ToString(), -1);
+                if (payIDf == -1 && r["dFishGhatee"].ToString() != "") payIDf = payID;
+                if (payIDfAlalhesab == -1) payIDfAlalhesab = payID;
+                string result = clsMysql_Commands.Update_Fish_payIDs(clsWinFormsHelper.safeConvert_Int(r["fishID"].ToString(), -1), payIDf, payIDfAlalhesab);
+                if (result != "OK") MessageBox.Show("Error: " + result, "خطا");
+            }
         }
 
         public void customizeObjects()
@@ -150,25 +155,15 @@ namespace BrideLor.Forms
             object o = clsMysql_Commands.GetListSayerMavared_bySayer_Number(number);
             if (o.GetType() != typeof(DataTable)) return;
             DataTable d = (DataTable)o;
-            d.Columns.Add("dfish_Fa", typeof(string));
-            d.Columns.Add("dPay_Fa", typeof(string));
+            clsWinFormsHelper.addPersianDateColumn(d, "dfish");
+            clsWinFormsHelper.addPersianDateColumn(d, "dPay");
             int bedehi = 0;
             foreach (DataRow r in d.Rows)
-            {
-                r["dfish_Fa"] = dateFa(r["dfish"].ToString());
-                r["dPay_Fa"] = dateFa(r["dPay"].ToString());
                 bedehi += clsWinFormsHelper.safeConvert_Int(r["bedehi"].ToString(), 0);
-            }
             if (txtCustomer.Text == "" && d.Rows.Count > 0) txtCustomer.Text = d.Rows[0]["customer"].ToString();
             txtBedehi.Tag = bedehi;
             txtBedehi.Text = clsWinFormsHelper.convertTo3digit(bedehi);
             dgv1.DataSource = d;
-        }
-
-        private static string dateFa(string dbDate)
-        {
-            if (dbDate == "") return "";
-            return clsPersianCalendarHelper.persianDate_Alphabet(clsPersianCalendarHelper.getDateTimeFromPersianDate_DbFormat(dbDate));
         }
     }
 }

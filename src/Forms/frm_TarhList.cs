@@ -162,18 +162,7 @@ namespace BrideLor.Forms {
         }
 
         private void delete_Tarh() {
-            var messageResult = MessageBox.Show("آیا از حذف این رکورد مطمئن هستید؟", "حذف",
-                                     MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
-            if(messageResult == DialogResult.Yes) {
-                int rowIndex = dgv1.SelectedRows[0].Index;
-                int id = clsWinFormsHelper.safeConvert_Int(dgv1.Rows[rowIndex].Cells[dgv1col_TarhID.Index].Value.ToString(), -1);
-                var result = clsMysql_Commands.Delete_Tarh(id);
-                if(result == "OK") {
-                    fill_dgv1();
-                } else {
-                    MessageBox.Show("Error: " + result, "خطا");
-                }
-            }
+            frm_HazineList.deleteSelectedRow(dgv1, dgv1col_TarhID, "آیا از حذف این رکورد مطمئن هستید؟", clsMysql_Commands.Delete_Tarh, fill_dgv1);
         }
 
         private void refreshVasileType() {
