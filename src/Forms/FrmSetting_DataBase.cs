@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 using BrideLor.Classes;
 using MySql.Data.MySqlClient;
@@ -246,7 +248,17 @@ namespace BrideLor.Forms
 
         private void btnBackUp_Click(object sender, EventArgs e)
         {
-
+            if (txtBackupPath.Text != "")
+            {
+                backUp();
+            }
+            else
+            {
+                string message = "مسیر پوشه پشتیبان خالی می باشد.";
+                MessageBox.Show(message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Stop,
+                                MessageBoxDefaultButton.Button1,
+                                MessageBoxOptions.RtlReading);
+            }
         }
 
         public void customizeObjects()
@@ -436,6 +448,64 @@ namespace BrideLor.Forms
 
             // The user list is reloaded after an add, whether or not it succeeded.
             getAllUsers();
+        }
+
+        /// <summary>
+        /// Runs the server's own mysqldump (bin under @@basedir) for the main database and writes
+        /// its output to DbName_yyyymmdd_HHmm.sql (Persian date) in the backup folder.
+        /// </summary>
+        private void backUp()
+        {
+            string Result = "";
+            object basedir = clsMysql_Commands.GetMysqlPath();
+
+            if (basedir.GetType() == typeof(DataTable))
+            {
+                DateTime now = DateTime.Now;
+                string fileName = clsMysql_Helper.dataBaseName_Main + "_" + clsPersianCalendarHelper.persianDate_Numeric_DbFormat(now) + "_" + now.ToString("HHmm") + ".sql";
+
+                ProcessStartInfo psi = new ProcessStartInfo(Path.Combine(((DataTable)basedir).Rows[0][0].ToString(), "bin", "mysqldump"));
+                // TCP, so that the port of this dialog is used for localhost too.
+                psi.Arguments = string.Format("--protocol=tcp --host=\"{0}\" --port={1} --user=\"{2}\" --password=\"{3}\" {4}",
+                                              txtMySqlServerName.Text, clsWinFormsHelper.safeConvert_Int(txtMySqlPort.Text, -1),
+                                              txtRootUsername.Text, txtRootPassword.Text, clsMysql_Helper.dataBaseName_Main);
+                psi.UseShellExecute = false;
+                psi.CreateNoWindow = true;
+                psi.RedirectStandardOutput = true;
+                psi.RedirectStandardError = true;
+
+                try
+                {
+                    using (Process p = Process.Start(psi))
+                    using (FileStream fs = File.Create(Path.Combine(txtBackupPath.Text, fileName)))
+                    {
+                        p.StandardOutput.BaseStream.CopyTo(fs);
+                        Result = p.StandardError.ReadToEnd();
+                        p.WaitForExit();
+                        if (p.ExitCode == 0)
+                        {
+                            Result = "OK";
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Result = ex.Message;
+                }
+            }
+            else
+            {
+                Result = basedir.ToString();
+            }
+
+            if (Result == "OK")
+            {
+                MessageBox.Show("پشتیبان گیری با موفقیت انجام شد.", "پیام");
+            }
+            else
+            {
+                MessageBox.Show(Result, "خطا");
+            }
         }
 
         private void btnImport_Click(object sender, EventArgs e)

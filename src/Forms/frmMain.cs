@@ -75,6 +75,11 @@ namespace BrideLor.Forms
             clsWinFormsHelper.openFormAsDialog(new FrmSetting_DataBase(), "تنظیمات پایگاه داده");
         }
 
+        private void mnuPaymentNew_Click(object sender, EventArgs e)
+        {
+            clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frm_Payment(2), "");
+        }
+
         private void mnuAvarez_List_Click(object sender, EventArgs e)
         {
             clsWinFormsHelper.closeAllOpenFormsAndOpenForm(new frm_AvarezList(), "");

@@ -25,7 +25,10 @@ namespace BrideLor.Forms
 
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-            submit();
+            if (checkData_andNormalize())
+            {
+                submit();
+            }
         }
 
 

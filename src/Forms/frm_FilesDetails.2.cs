@@ -748,9 +748,9 @@ namespace BrideLor.Forms
                 mnuBtnShoraResult.Enabled = false;
             }
 
-            // Same shape as the new-receipt rule, but it tests for 0 instead of -1. So a missing
-            // value and a zero value lead to different outcomes for the two buttons.
-            if (fileID == -1 || (controlNaghshe_dResid > 0 && controlNaghshe_dControl == 0) || (controlNaghshe_dControl > 0 && controlNaghshe_resultControl == 3 && controlNaghshe_dShora == 0))
+            // Same rule as the new receipt: an old entry is blocked while a receipt or a council
+            // result is waiting.
+            if (fileID == -1 || (controlNaghshe_dResid > 0 && controlNaghshe_dControl == -1) || (controlNaghshe_dControl > 0 && controlNaghshe_resultControl == 3 && controlNaghshe_dShora == -1))
             {
                 mnuBtnOldResidNaghshe.Enabled = false;
             }

@@ -514,7 +514,7 @@ namespace BrideLor.Forms
             this.codeNosazi = this.txtCodeNosazi.get_CodeNosazi_AsLong(0);
 
             //Block melk
-            if (this.codeNosazi > 0)
+            if (this.codeNosazi.ToString().Length >= 8)
             {
                 string blockMelk = this.codeNosazi.ToString().Substring(0, 8).Insert(5, "-");
                 this.txtBlockMelk.Text = blockMelk;

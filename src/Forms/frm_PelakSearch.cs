@@ -94,6 +94,8 @@ namespace BrideLor.Forms {
 
         private void PelakSelector() {
             frm_Avarez.PelakSelector(chkMotor, labPelak, txtP1, cmbP2, txtP3, txtP4, txtP5, txtP6);
+            // As in frm_AvarezList: under Mono, SelectedIndex -1 leaves the letter in the text.
+            if(chkMotor.Checked) cmbP2.Text = "";
         }
 
         #endregion

@@ -148,11 +148,11 @@ namespace BrideLor.Tests
         /// </summary>
         [Theory]
         [InlineData("", true, false, false, true)]
-        [InlineData("R", false, true, false, true)]
-        [InlineData("RC3", false, false, true, true)]
+        [InlineData("R", false, true, false, false)]
+        [InlineData("RC3", false, false, true, false)]
         [InlineData("RC3S", true, false, false, true)]
         [InlineData("R RCA", true, false, false, true)]
-        [InlineData("RC0", true, true, false, false)]
+        [InlineData("RC0", true, true, false, true)]
         public void FileMenuItems_FollowTheFilesLastRecord(string records, bool newResid, bool control, bool shora, bool old)
         {
             SignIn();
@@ -314,11 +314,15 @@ namespace BrideLor.Tests
         {
             SignIn();
             var file = NewFile("بی‌نتیجه" + rnd.Next());
+            var noReceipt = NewFile("قدیم" + rnd.Next());
             AddControl(file.id, clsCurrentUser.currentUser.userID, Today);
             OpenFile(file.id, d =>
             {
                 Ui.OnDialog<frm_ControlNaghshe>(f => Ui.Click(Ui.Get<Button>(f, "btnSave")));
                 ClickItem(d, "mnuBtnSabtControl");
+            });
+            OpenFile(noReceipt.id, d =>
+            {
                 foreach (bool withReceipt in new[] { true, false })
                 {
                     Ui.OnDialog<frm_ControlNaghsheOld>(f =>
@@ -332,7 +336,7 @@ namespace BrideLor.Tests
             });
 
             Assert.Equal(new[] { "نتیجه کنترل نقشه تعیین نشده است.", "نتیجه کنترل نقشه تعیین نشده است.", "تاریخ رسید نقشه تعیین نشده است." }, Ui.Messages);
-            Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblControlNaghshe WHERE fileIDc = @p0", file.id));
+            Assert.Equal(0L, Db.Count("SELECT COUNT(*) FROM tblControlNaghshe WHERE fileIDc = @p0", noReceipt.id));
             Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblControlNaghshe WHERE fileIDc = @p0 AND dControl IS NULL", file.id));
         }
     }

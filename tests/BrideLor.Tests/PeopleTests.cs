@@ -294,12 +294,20 @@ namespace BrideLor.Tests
             frmMain main = Ui.SignIn("passAdmin");
             int id = random.Next(100000, 900000);
             string caption = "تعرفه " + id;
+            // A saved type first: Mono's grid shows a row added to an empty table as its new row.
+            Db.Exec("SET sql_mode = ''; INSERT INTO tblTarefeType (ID, tarefeType) VALUES (@p0, 'x')", id + 1);
             Ui.OnDialog<frmSetting_TarefeType>(f =>
             {
-                AddRow(f, ("ID", id), ("sort", 1), ("tarefeType", caption), ("priceGuide", 5000), ("tedadPermit", true), ("darkhastShahrsazi", true));
+                AddRow(f, ("ID", -1), ("sort", 1), ("tarefeType", caption), ("priceGuide", 5000), ("tedadPermit", true), ("darkhastShahrsazi", true));
+                // An ID of -1 (an unreadable ID) is refused by the check.
+                Ui.Click(Ui.Get<Button>(f, "btnSubmit"));
+                Assert.Equal(0L, Db.Count("SELECT COUNT(*) FROM tblTarefeType WHERE tarefeType = @p0", caption));
+                Row(f, "tarefeType", caption).Cells["ID"].Value = id;
                 Ui.Click(Ui.Get<Button>(f, "btnSubmit"));
             });
+            Ui.Messages.Clear();
             Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "toolStripMenuItem3")));
+            Assert.Equal(new[] { "تمام سلول های ستون ID بایستی مقدار عددی داشته باشند." }, Ui.Messages);
             Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblTarefeType WHERE ID = @p0 AND tarefeType = @p1 AND priceGuide = 5000 AND tedadPermit AND darkhastShahrsazi AND NOT nosazi", id, caption));
 
             Ui.Run(() => Assert.True(ComboHas(Ui.Get<ComboBox>(Menu<frm_Sandoogh>(main, "mnuMali_Sandoogh"), "cmbTarefeType"), "tarefeType", caption)));

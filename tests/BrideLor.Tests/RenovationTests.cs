@@ -109,6 +109,10 @@ namespace BrideLor.Tests
             {
                 Button save = Ui.Get<Button>(f, "btnSave");
                 Ui.Click(save);
+                // A short code typed, then the box left: refused on save, not thrown on leaving.
+                Ui.Get<customTextBox_CodeNosazi_3parted>(f, "txtCodeNosazi").Text = "1234567";
+                Ui.Call(f, "txtCodeNosazi_Leave");
+                Ui.Click(save);
                 Ui.Get<customTextBox_CodeNosazi_3parted>(f, "txtCodeNosazi").Text = code.ToString();
                 Ui.Get<ComboBox>(f, "cmbRequestType").SelectedValue = type;
                 Ui.Click(save);
@@ -119,7 +123,7 @@ namespace BrideLor.Tests
             });
             Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuNosazi_New")));
 
-            Assert.Equal(new[] { "کد نوسازی وارد نشده است." }, Ui.Messages);
+            Assert.Equal(new[] { "کد نوسازی وارد نشده است.", "کد نوسازی را به صورت صحیح وارد کنید.." }, Ui.Messages);
             Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblNosazi WHERE codeNosazi = @p0", code));
             Assert.Equal("خیابان اول", Db.Scalar("SELECT address FROM tblNosazi WHERE nosaziID = @p0 AND requestType = @p1", id, type));
             Assert.Equal("ردیف " + id + " - بازدید نوسازی", menuItem);

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BrideLor.Classes;
@@ -86,6 +87,33 @@ namespace BrideLor.Tests
             Assert.Equal(new[] { "Test Is OK.", "حذف دیتابیس با موفقیت انجام شد.", "ایجاد دیتابیس با موفقیت انجام شد.",
                 "ایجاد جداول با موفقیت انجام شد.", "آپدیت جداول خروجی با موفقیت انجام شد." }, Ui.Messages);
             Assert.Equal(2L, Db.Count("SELECT COUNT(*) FROM information_schema.views WHERE table_schema = 'Solvofen_Dbs_DaftarKhadamat' AND table_name IN ('filesQ', 'customersQ')"));
+        }
+
+        [Fact]
+        public void DatabaseSettings_BackUp_WritesTheDatabaseToTheFolder()
+        {
+            frmMain main = Ui.SignIn("passAdmin");
+            string name = "پشتیبان " + Guid.NewGuid().ToString("N");
+            Db.Exec("INSERT INTO tblCustomers (codeMelli, firstName, lastName, mobile, phone, userCustomer, dSabt) VALUES (@p0, @p1, @p1, 0, 0, 0, 0)", new Random().Next(100000000, 999999999), name);
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Ui.Messages.Clear();
+            Ui.OnDialog<FrmSetting_DataBase>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtRootUsername").Text = "root";
+                Ui.Get<TextBox>(f, "txtRootPassword").Text = Db.RootPassword;
+                Ui.Click(Ui.Get<Button>(f, "btnBackUp"));
+                Ui.Get<TextBox>(f, "txtBackupPath").Text = folder;
+                Ui.Click(Ui.Get<Button>(f, "btnBackUp"));
+            });
+            Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "toolStripMenuItem1")));
+
+            Assert.Equal(new[] { "مسیر پوشه پشتیبان خالی می باشد.", "پشتیبان گیری با موفقیت انجام شد." }, Ui.Messages);
+            string file = Directory.GetFiles(folder).Single();
+            Assert.StartsWith(clsMysql_Helper.dataBaseName_Main + "_" + clsPersianCalendarHelper.persianDate_Numeric_DbFormat(DateTime.Now) + "_", Path.GetFileName(file));
+            Assert.EndsWith(".sql", file);
+            Assert.Contains(name, File.ReadAllText(file));
+            Directory.Delete(folder, true);
         }
 
         [Fact]

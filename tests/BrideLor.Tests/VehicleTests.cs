@@ -190,8 +190,14 @@ namespace BrideLor.Tests
             {
                 Ui.OnDialog<frm_PelakSearch>(s =>
                 {
-                    Ui.Get<CheckBox>(s, "chkMotor").Checked = motor;
-                    if (motor) { Ui.Get<TextBox>(s, "txtP5").Text = p3.ToString(); Ui.Get<TextBox>(s, "txtP6").Text = "12345"; }
+                    if (motor)
+                    {
+                        // A letter typed for a car plate before switching to a motorcycle is not sent.
+                        Ui.Get<ComboBox>(s, "cmbP2").Text = "الف";
+                        Ui.Get<CheckBox>(s, "chkMotor").Checked = true;
+                        Ui.Get<TextBox>(s, "txtP5").Text = p3.ToString();
+                        Ui.Get<TextBox>(s, "txtP6").Text = "12345";
+                    }
                     else SetCarPlate(s, p3);
                     Ui.Click(Ui.Get<Button>(s, "btnSearch"));
                     DataGridView tolls = Ui.Get<DataGridView>(s, "dgv1"), plans = Ui.Get<DataGridView>(s, "dgv2");
