@@ -452,7 +452,7 @@ namespace BrideLor.Forms
 
         /// <summary>
         /// Runs the server's own mysqldump (bin under @@basedir) for the main database and writes
-        /// its output to DbName_yyyymmdd_HHmm.sql (Persian date) in the backup folder.
+        /// its output to DbName_yyyymmdd_HHmmss.sql (Persian date) in the backup folder.
         /// </summary>
         private void backUp()
         {
@@ -462,7 +462,7 @@ namespace BrideLor.Forms
             if (basedir.GetType() == typeof(DataTable))
             {
                 DateTime now = DateTime.Now;
-                string fileName = clsMysql_Helper.dataBaseName_Main + "_" + clsPersianCalendarHelper.persianDate_Numeric_DbFormat(now) + "_" + now.ToString("HHmm") + ".sql";
+                string fileName = clsMysql_Helper.dataBaseName_Main + "_" + clsPersianCalendarHelper.persianDate_Numeric_DbFormat(now) + "_" + now.ToString("HHmmss") + ".sql";
 
                 ProcessStartInfo psi = new ProcessStartInfo(Path.Combine(((DataTable)basedir).Rows[0][0].ToString(), "bin", "mysqldump"));
                 // TCP, so that the port of this dialog is used for localhost too.
@@ -474,10 +474,11 @@ namespace BrideLor.Forms
                 psi.RedirectStandardOutput = true;
                 psi.RedirectStandardError = true;
 
+                string filePath = Path.Combine(txtBackupPath.Text, fileName);
                 try
                 {
+                    using (FileStream fs = File.Create(filePath))
                     using (Process p = Process.Start(psi))
-                    using (FileStream fs = File.Create(Path.Combine(txtBackupPath.Text, fileName)))
                     {
                         p.StandardOutput.BaseStream.CopyTo(fs);
                         Result = p.StandardError.ReadToEnd();
@@ -491,6 +492,12 @@ namespace BrideLor.Forms
                 catch (Exception ex)
                 {
                     Result = ex.Message;
+                }
+
+                // A failed dump leaves no empty backup file behind.
+                if (Result != "OK" && File.Exists(filePath))
+                {
+                    File.Delete(filePath);
                 }
             }
             else

@@ -101,14 +101,20 @@ namespace BrideLor.Tests
             Ui.OnDialog<FrmSetting_DataBase>(f =>
             {
                 Ui.Get<TextBox>(f, "txtRootUsername").Text = "root";
-                Ui.Get<TextBox>(f, "txtRootPassword").Text = Db.RootPassword;
                 Ui.Click(Ui.Get<Button>(f, "btnBackUp"));
                 Ui.Get<TextBox>(f, "txtBackupPath").Text = folder;
+                Ui.Get<TextBox>(f, "txtRootPassword").Text = "wrong";
+                Ui.Click(Ui.Get<Button>(f, "btnBackUp"));
+                Ui.Get<TextBox>(f, "txtRootPassword").Text = Db.RootPassword;
                 Ui.Click(Ui.Get<Button>(f, "btnBackUp"));
             });
             Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "toolStripMenuItem1")));
 
-            Assert.Equal(new[] { "مسیر پوشه پشتیبان خالی می باشد.", "پشتیبان گیری با موفقیت انجام شد." }, Ui.Messages);
+            Assert.Equal(3, Ui.Messages.Count);
+            Assert.Equal("مسیر پوشه پشتیبان خالی می باشد.", Ui.Messages[0]);
+            Assert.Contains("Access denied", Ui.Messages[1]);
+            Assert.Equal("پشتیبان گیری با موفقیت انجام شد.", Ui.Messages[2]);
+            // The failed dump left no file.
             string file = Directory.GetFiles(folder).Single();
             Assert.StartsWith(clsMysql_Helper.dataBaseName_Main + "_" + clsPersianCalendarHelper.persianDate_Numeric_DbFormat(DateTime.Now) + "_", Path.GetFileName(file));
             Assert.EndsWith(".sql", file);
