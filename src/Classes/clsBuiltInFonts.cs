@@ -19,6 +19,11 @@ namespace BrideLor.Classes
         /// </summary>
         private static PrivateFontCollection fonts = new PrivateFontCollection();
 
+        /// <summary>
+        /// Unmanaged copies of the font data, kept for as long as the collection uses them.
+        /// </summary>
+        private static List<IntPtr> fontMemory = new List<IntPtr>();
+
         public static Font Normal_7;
         public static Font Normal_8;
         public static Font Normal_9;
@@ -61,7 +66,7 @@ namespace BrideLor.Classes
                 // Also registers the font with GDI for this process, so text drawn through GDI,
                 // such as by TextRenderer, can find it. cFonts receives the number of fonts added.
                 AddFontMemResourceEx(ptrFont, (uint)fontsList[i].Length, IntPtr.Zero, ref cFonts);
-                Marshal.FreeCoTaskMem(ptrFont);
+                fontMemory.Add(ptrFont);
             }
 
             // Every size uses the second family in the collection. At least two distinct families
