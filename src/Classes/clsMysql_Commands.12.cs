@@ -202,7 +202,7 @@ namespace BrideLor.Classes
             int _totalPrice = 0;
             string sql = @"
                         SELECT 
-                            IFNULL(SUM(prAvarezSabt+prAvarezMofasa+prAvarezEPardakht+payVAT),0) AS totalPrice
+                            IFNULL(SUM(prAvarezSabt+prAvarezMofasa+prAvarezEPardakht+IFNULL(prScan,0)+payVAT),0) AS totalPrice
                         FROM tblAvarez
                         WHERE payMethod = {0}
                             AND dAvarezVosol >= {1}
@@ -243,7 +243,7 @@ namespace BrideLor.Classes
             int _totalPrice = 0;
             string sql = @"
                         SELECT 
-                            IFNULL(SUM(prAvarezSabt+prAvarezMofasa+prAvarezEPardakht),0) AS totalPrice
+                            IFNULL(SUM(prAvarezSabt+prAvarezMofasa+prAvarezEPardakht+IFNULL(prScan,0)),0) AS totalPrice
                         FROM tblAvarez
                         WHERE dAvarezVosol >= {0}
                             AND dAvarezVosol <= {1}
