@@ -260,7 +260,7 @@ namespace BrideLor.Classes
                         {1}
                         ORDER BY dBedehiIfBedehkar ASC LIMIT 1000;";
             string realSql = string.Format(sql,
-                _VAT, strWhereCondition);
+                _VAT.ToString(System.Globalization.CultureInfo.InvariantCulture), strWhereCondition);
 
             object _dt = clsMysql_Helper.ReadFromDb(realSql);
             return _dt;
