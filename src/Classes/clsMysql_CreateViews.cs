@@ -59,7 +59,7 @@ namespace BrideLor.Classes
                         IFNULL(
                                 IF(IsNull(tblFish.payIDf)=False,
                                     0,
-                                    IF(IsNull(tblFish.tarefePrice)=False, 
+                                    IF(IFNULL(tblFish.tarefePrice,0)<>0, 
                                         IF(IsNull(tblFish.payIDfAlalhesab)=False,
                                                 IFNULL(tblFish.tarefePrice,0) * IFNULL(tblFish.tedad,0) - IFNULL(tblFish.alalHesab,0) * IFNULL(tblFish.tedad,0), 
                                                 IFNULL(tblFish.tarefePrice,0) * IFNULL(tblFish.tedad,0)
