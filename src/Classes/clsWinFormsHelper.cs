@@ -33,12 +33,13 @@ namespace BrideLor.Classes
         {
             frmMain frmMainGet = (frmMain)Application.OpenForms[nameof(frmMain)];
             bool isAlreadyOpen = false;
-            // The count is taken once while forms close inside the loop. Closing shrinks
-            // Application.OpenForms, so later indexes shift and can run past the end.
-            int cnt = Application.OpenForms.Count;
+            // The open forms are copied first, since closing shrinks Application.OpenForms
+            // while the loop runs.
+            Form[] openForms = Application.OpenForms.Cast<Form>().ToArray();
+            int cnt = openForms.Length;
             for (int i = 0; i < cnt; i++)
             {
-                Form itmFrm = Application.OpenForms[i];
+                Form itmFrm = openForms[i];
                 // With reopenIfIsOpen true, an open form of the same Name is closed too, so
                 // isAlreadyOpen stays false and frm is shown fresh.
                 if (itmFrm != frmMainGet && ((itmFrm.Name != frm.Name) || (reopenIfIsOpen) ))
@@ -221,7 +222,8 @@ namespace BrideLor.Classes
 
         public static int convertFrom3digit(string valStr)
         {
-            int number = safeConvert_Int(valStr.Replace(",", ""), 0);
+            string s = valStr.Replace(",", "").Trim();
+            int number = (s.StartsWith("(") && s.EndsWith(")")) ? -safeConvert_Int(s.Trim('(', ')'), 0) : safeConvert_Int(s, 0);
             return number;
         }
 
@@ -496,7 +498,7 @@ namespace BrideLor.Classes
                     return false;
                 }
                 else
-                    if (tabaghe >= 0 && (cNosaziArr[2].Length != 4))
+                    if (cNosaziArr.Length > 2 && (tabaghe < 0 || cNosaziArr[2].Length != 4))
                 {
                     return false;
                 }
