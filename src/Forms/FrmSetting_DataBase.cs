@@ -345,12 +345,21 @@ namespace BrideLor.Forms
 
             }
 
+            if (dgv1.SelectedRows.Count == 0 ||
+                dgv1.SelectedRows[0].Cells[dgv1col_Host.Index].Value == null)
+            {
+                string message = "هیچ هاستی انتخاب نشده است.";
+                MessageBox.Show(message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Stop,
+                                MessageBoxDefaultButton.Button1,
+                                MessageBoxOptions.RtlReading);
+                return;
+            }
+
             string SelectedHost = "";
             try
             {
                 // The grid allows only one selected row, and that row is read here. With no
-                // selection, SelectedRows[0] throws, the catch leaves the host empty, and the DROP
-                // USER then targets the account at the empty host.
+                // selection or an empty cell, nothing is dropped.
                 SelectedHost = dgv1.SelectedRows[0].Cells[dgv1col_Host.Index].Value.ToString();
             }
             catch (Exception)
