@@ -108,6 +108,11 @@ namespace BrideLor.Forms
             string cmdStr = $"SELECT TOP 1 * FROM `{cmbMsAccessTables.Text}`";
 
             OleDbDataReader dr = executeCommand_MsAccess(cmdStr);
+            if (dr == null)
+            {
+                MessageBox.Show("Error: the MsAccess connection could not be opened.");
+                return;
+            }
 
             dnDataTable dt = new dnDataTable();
             dt.Load(dr);
@@ -239,6 +244,8 @@ namespace BrideLor.Forms
 
         void transferRows()
         {
+            if (cmbMsAccessTables.SelectedValue == null)
+                return;
 
             string tableName_MsAccess = ((clsDbsTable)cmbMsAccessTables.SelectedValue).tableName_MsAccess;
 
@@ -297,7 +304,7 @@ namespace BrideLor.Forms
                     }
                     else
                     {
-                        lstValues_formatted.Add(o.ToString());
+                        lstValues_formatted.Add(Convert.ToString(o, System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }
                 string values_joined = string.Join(",", lstValues_formatted.ToArray());
