@@ -118,10 +118,9 @@ namespace BrideLor.Forms
             txtVIN.Focus();
 
 
-            // This casts SelectedValue directly to int, so it relies on cmbUserAvarez having a
-            // value by the time the form is shown. form_Current uses safeConvert_Int for the same
-            // check.
-            if ((txtdAvarezVosol.Text == "") && (((int)cmbUserAvarez.SelectedValue) == clsCurrentUser.currentUser.userID))
+            // This converts SelectedValue with safeConvert_Int, as form_Current does for the same
+            // check, so an empty cmbUserAvarez counts as another user.
+            if ((txtdAvarezVosol.Text == "") && ((clsWinFormsHelper.safeConvert_Int(cmbUserAvarez.SelectedValue, -1)) == clsCurrentUser.currentUser.userID))
             {
                 txtVIN.Enabled = true;
                 txtP1.Enabled = true;
