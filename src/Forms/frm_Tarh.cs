@@ -110,7 +110,7 @@ namespace BrideLor.Forms
             txtVIN.Focus();
 
             //--
-            if(txtdTarhVosol.Text == "" && (int)cmbUserTarh.SelectedValue == clsCurrentUser.currentUser.userID)
+            if(txtdTarhVosol.Text == "" && clsWinFormsHelper.safeConvert_Int(cmbUserTarh.SelectedValue, -1) == clsCurrentUser.currentUser.userID)
             {
                 //editable
                 txtVIN.Enabled = true;
@@ -187,7 +187,7 @@ namespace BrideLor.Forms
 
             // An electronic payment needs the same conditions, except that instead of passMali the
             // current user must be the registering user.
-            if (txtdTarhVosol.Text == "" && clsWinFormsHelper.safeConvert_Int(txtPriceTotal.Text, 0) > 0 && (int)cmbUserTarh.SelectedValue == clsCurrentUser.currentUser.userID && txtP1.Text != "" && cmbP2.SelectedIndex >= 0 && txtP3.Text != "" && txtP4.Text != "")
+            if (txtdTarhVosol.Text == "" && clsWinFormsHelper.safeConvert_Int(txtPriceTotal.Text, 0) > 0 && clsWinFormsHelper.safeConvert_Int(cmbUserTarh.SelectedValue, -1) == clsCurrentUser.currentUser.userID && txtP1.Text != "" && cmbP2.SelectedIndex >= 0 && txtP3.Text != "" && txtP4.Text != "")
             {
                 btnEPay.Enabled = true;
             }
