@@ -745,7 +745,7 @@ namespace BrideLor.Forms
             }
 
             //ارثه ، اعیان، طبقه، کاربری، طبقه تیپ
-            if (fishCount > 0 || (int)this.cmbUserNosazi.SelectedValue != clsCurrentUser.currentUser.userID)
+            if (fishCount > 0 || clsWinFormsHelper.safeConvert_Int(this.cmbUserNosazi.SelectedValue, -1) != clsCurrentUser.currentUser.userID)
             {
                 this.txtArse.Enabled = false;
                 this.txtAyan.Enabled = false;
