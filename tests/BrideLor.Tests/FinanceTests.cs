@@ -263,6 +263,20 @@ namespace BrideLor.Tests
         }
 
         [Fact]
+        public void GozareshAvarez_CommissionCountsTheScanFee()
+        {
+            frmMain main = Ui.SignIn("passMali");
+            var report = OpenFromMenu<frm_GozareshAvarez>(main, "mnuMali_GozareshAvarez");
+
+            var change = Change(report, () => Db.Exec(
+                "INSERT INTO tblAvarez (motor, priceAvarez, prAvarezSabt, prAvarezMofasa, prAvarezEPardakht, prScan, payVAT, payMethod, dAvarezVosol) VALUES (0, 100000, 1000, 2000, 3000, 500, 585, 3, @p0)", Today),
+                "txtDAvarezKarmozd", "txtDAvarezKarmozdPose");
+
+            Assert.Equal(6500, change["txtDAvarezKarmozd"]);
+            Assert.Equal(7085, change["txtDAvarezKarmozdPose"]);
+        }
+
+        [Fact]
         public void GozareshAvarez_OtherRangeThanThisMonth_HasNoSeasonVAT()
         {
             frmMain main = Ui.SignIn("passMali");

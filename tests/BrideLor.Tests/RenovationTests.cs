@@ -265,6 +265,8 @@ namespace BrideLor.Tests
             int other = Db.AddUser("o" + Guid.NewGuid().ToString("N").Substring(0, 10), "p", true);
             long myCode = NewCode(), otherCode = NewCode();
             int mine = AddSlip(me, -1, myCode), others = AddSlip(other, -1, otherCode);
+            // An unpaid advance whose tariff price is 0 is owed its advance, as its price is.
+            int advance = Insert("tblFish", "userFish, codeNosazir, tarefePrice, alalhesab, tedad, dfish", me, myCode, 0, 500, 2, Today());
             Ui.Run(() => Ui.Click(Ui.Get<ToolStripItem>(main, "mnuMali_Sandoogh")));
             Ui.Run(() =>
             {
@@ -274,7 +276,7 @@ namespace BrideLor.Tests
                 ComboBox user = Ui.Get<ComboBox>(f, "cmbUserFish");
                 user.SelectedValue = me;
                 Ui.Click(Ui.Get<Button>(f, "btnSearch"));
-                Assert.Equal(new[] { mine }, Ids(dgv, "dgv1col_FishID"));
+                Assert.Equal(new[] { mine, advance }, Ids(dgv, "dgv1col_FishID").OrderBy(x => x));
 
                 clsWinFormsHelper.setComboBoxAsNotSelected(user);
                 Ui.Get<customTextBox_CodeNosazi_3parted>(f, "txtCodeNosazi").Text = otherCode.ToString();

@@ -176,6 +176,27 @@ namespace BrideLor.Tests
             Assert.Equal(0L, Db.Count("SELECT COUNT(*) FROM tblTarh WHERE tarhID = @p0", unpaid));
         }
 
+        /// <summary>A toll or plan whose registering user is no longer in the user list opens, locked as another user's.</summary>
+        [Theory]
+        [InlineData("Avarez")]
+        [InlineData("Tarh")]
+        public void TollOrPlan_OfAUserNoLongerListed_OpensLocked(string kind)
+        {
+            var (main, p3) = Start();
+            int id = Add(kind, p3, false);
+            Db.Exec("UPDATE tbl" + kind + " SET user" + kind + " = 999999999 WHERE " + kind.ToLower() + "ID = @p0", id);
+            var list = kind == "Avarez" ? (Form)OpenList<frm_AvarezList>(main, "mnuAvarez_List") : OpenList<frm_TarhList>(main, "mnuTarh_List");
+            bool? vinEnabled = null;
+            Action<Form> check = f => vinEnabled = Ui.Get<TextBox>(f, "txtVIN").Enabled;
+            if (kind == "Avarez") Ui.OnDialog<frm_Avarez>(check); else Ui.OnDialog<frm_Tarh>(check);
+            Ui.Run(() =>
+            {
+                Search(list, p3, "All");
+                OpenRow(list, 0);
+            });
+            Assert.False(vinEnabled);
+        }
+
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
