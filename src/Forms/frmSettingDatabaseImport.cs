@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using System.Data;
 using System.Data.OleDb;
 using MySql.Data.MySqlClient;
-
-using dnDataTable = System.Data.DataTable;
 
 using BrideLor.Classes;
 
@@ -114,7 +113,7 @@ namespace BrideLor.Forms
                 return;
             }
 
-            dnDataTable dt = new dnDataTable();
+            DataTable dt = new DataTable();
             dt.Load(dr);
             List<string> lstColumns_Types = new List<string>();
             for (int i = 0; i < dt.Columns.Count; i++)
@@ -210,7 +209,7 @@ namespace BrideLor.Forms
             try
             {
                 OleDbDataReader dr = executeCommand_MsAccess(cmdStr_MsAccess);
-                dnDataTable dt = new dnDataTable();
+                DataTable dt = new DataTable();
                 dt.Load(dr);
                 MsAccessRowsCount = dt.Rows[0][0].ToString();
             }
@@ -223,11 +222,11 @@ namespace BrideLor.Forms
             try
             {
                 object output = clsMysql_Helper.ReadFromDb(cmdStr_MySql);
-                dnDataTable dt = new dnDataTable();
+                DataTable dt = new DataTable();
                 // A result that is not a DataTable leaves dt with no rows. Rows[0] then throws,
                 // and the label shows "Error".
-                if (output.GetType() == typeof(dnDataTable))
-                    dt = (dnDataTable)output;
+                if (output.GetType() == typeof(DataTable))
+                    dt = (DataTable)output;
                 MySqlRowsCount = dt.Rows[0][0].ToString();
             }
             catch (Exception ex)
@@ -260,7 +259,7 @@ namespace BrideLor.Forms
             string cmdStr_insertFormat = "INSERT INTO {0} VALUES ({1}) ON DUPLICATE KEY UPDATE {2}={2};";
 
 
-            dnDataTable dt = new dnDataTable();
+            DataTable dt = new DataTable();
             // If reading fails, dt stays empty, no statements are built, and the worker sends
             // nothing.
             try

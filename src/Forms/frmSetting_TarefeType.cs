@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 
-using dnDataTable = System.Data.DataTable;
 using MySql.Data.MySqlClient;
 
 namespace BrideLor.Forms
@@ -62,9 +61,9 @@ namespace BrideLor.Forms
             dgv1.RowsAdded -= dgv1_RowsAdded;
 
             object output = clsMysql_Commands.Get_AllTarefeTypes();
-            if (output.GetType() == typeof(dnDataTable))
+            if (output.GetType() == typeof(DataTable))
             {
-                dnDataTable dt = (dnDataTable)output;
+                DataTable dt = (DataTable)output;
                 dgv1.DataSource = dt;
                 dgv1.Refresh();
             }
@@ -105,7 +104,7 @@ namespace BrideLor.Forms
 
         void submit()
         {
-            dnDataTable dt = (dnDataTable)dgv1.DataSource;
+            DataTable dt = (DataTable)dgv1.DataSource;
 
             // LIMIT 0 gives the command builder the table schema without fetching rows.
             clsMysql_Helper.UpdateTable(dt, "SELECT * FROM tblTarefeType limit 0");
