@@ -232,7 +232,7 @@ namespace BrideLor.Forms {
             } catch { }
 
 
-            int numinalPrice_TarefeBazdid = clsMysql_Commands.Get_TarefeType_PriceGuide(2);
+            int numinalPrice_TarefeBazdid = clsMysql_Commands.Get_TarefeType_PriceGuide((int)clsEnums.TarefeTypeIDs.tarefeBazdidBase);
 
             // This rounds to the nearest 1000, with halves rounded away from zero on either sign.
             // For example, H = 250 at price 1234 gives 308500, then 308.5 + 0.5 = 309, which
@@ -303,9 +303,9 @@ namespace BrideLor.Forms {
             } catch { }
 
 
-            int numinalPrice_TarefeControl = clsMysql_Commands.Get_TarefeType_PriceGuide(3);
+            int numinalPrice_TarefeControl = clsMysql_Commands.Get_TarefeType_PriceGuide((int)clsEnums.TarefeTypeIDs.tarefeControlBase);
             // Both fees share the same F and differ only in the base price read from the database.
-            int numinalPrice_TarefeEntebagh = clsMysql_Commands.Get_TarefeType_PriceGuide(4);
+            int numinalPrice_TarefeEntebagh = clsMysql_Commands.Get_TarefeType_PriceGuide((int)clsEnums.TarefeTypeIDs.tarefeEntebaghBase);
 
             int Tarefeh_Control = Math.Sign(F * numinalPrice_TarefeControl) * (int)(Math.Sign(F * numinalPrice_TarefeControl)*(F * numinalPrice_TarefeControl) / 1000 + 0.5) * 1000;
             int Tarefeh_Entebagh = Math.Sign(F * numinalPrice_TarefeEntebagh) * (int)(Math.Sign(F * numinalPrice_TarefeEntebagh)*(F * numinalPrice_TarefeEntebagh) / 1000 + 0.5) * 1000;

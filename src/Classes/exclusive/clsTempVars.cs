@@ -12,7 +12,7 @@ namespace BrideLor.Classes.exclusive
         public static void updateValues()
         {
             // The stored tariff is a whole percent; a stored 9 gives 0.09.
-            VAT = clsMysql_Commands.Get_TarefeType_PriceGuide(1) / 100.0f;
+            VAT = clsMysql_Commands.Get_TarefeType_PriceGuide((int)clsEnums.TarefeTypeIDs.VAT) / 100.0f;
         }
     }
 }
