@@ -120,7 +120,7 @@ namespace BrideLor.Forms
 
             // This converts SelectedValue with safeConvert_Int, as form_Current does for the same
             // check, so an empty cmbUserAvarez counts as another user.
-            if ((txtdAvarezVosol.Text == "") && ((clsWinFormsHelper.safeConvert_Int(cmbUserAvarez.SelectedValue, -1)) == clsCurrentUser.currentUser.userID))
+            if ((txtdAvarezVosol.Text == "") && (clsWinFormsHelper.safeConvert_Int(cmbUserAvarez.SelectedValue, -1) == clsCurrentUser.currentUser.userID))
             {
                 txtVIN.Enabled = true;
                 txtP1.Enabled = true;
