@@ -68,11 +68,7 @@ namespace BrideLor.Tests
         static TextBox Box(Form f, string name) => Ui.Get<TextBox>(f, name);
 
         /// <summary>A report box as a number; negatives show as "(1,234)".</summary>
-        static int Num(Form f, string name)
-        {
-            string s = Box(f, name).Text;
-            return s.StartsWith("(") ? -clsWinFormsHelper.convertFrom3digit(s.Trim('(', ')')) : clsWinFormsHelper.convertFrom3digit(s);
-        }
+        static int Num(Form f, string name) => clsWinFormsHelper.convertFrom3digit(Box(f, name).Text);
 
         /// <summary>The text of the label on the same row as a box, which names what it shows.</summary>
         static string LabelBeside(Control box)
