@@ -345,6 +345,8 @@ namespace BrideLor.Forms
 
             }
 
+            // The grid allows only one selected row, and that row is read here. With no
+            // selection or an empty cell, nothing is dropped.
             if (dgv1.SelectedRows.Count == 0 ||
                 dgv1.SelectedRows[0].Cells[dgv1col_Host.Index].Value == null)
             {
@@ -355,15 +357,7 @@ namespace BrideLor.Forms
                 return;
             }
 
-            string SelectedHost = "";
-            try
-            {
-                // The grid allows only one selected row, and that row is read here. With no
-                // selection or an empty cell, nothing is dropped.
-                SelectedHost = dgv1.SelectedRows[0].Cells[dgv1col_Host.Index].Value.ToString();
-            }
-            catch (Exception)
-            { }
+            string SelectedHost = dgv1.SelectedRows[0].Cells[dgv1col_Host.Index].Value.ToString();
 
             string ConnectionString = clsMysql_Helper.ConnectionString_Root(txtMySqlServerName.Text, port, 
                                                                             txtRootUsername.Text, 
