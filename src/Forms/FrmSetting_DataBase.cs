@@ -284,11 +284,9 @@ namespace BrideLor.Forms
                                                                             txtRootUsername.Text, 
                                                                             txtRootPassword.Text);
 
-            // This lists only accounts that have a live session whose current schema is the ledger
-            // database. A host with no open connection does not appear in the grid, even though
-            // its account exists.
-            string get_users = "SELECT A.user, A.db, B.host FROM information_schema.processlist A";
-            get_users += " INNER JOIN mysql.user B USING (user)";
+            // This lists every account granted on the ledger database, once per host, whether or
+            // not it has an open session.
+            string get_users = "SELECT user, db, host FROM mysql.db";
             get_users += " WHERE db='Solvofen_Dbs_DaftarKhadamat';";
 
             DataTable dt = new DataTable();

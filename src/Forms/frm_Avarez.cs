@@ -185,9 +185,8 @@ namespace BrideLor.Forms
         //
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Saving requires both passAvarezW and passAdmin. If either one is false, the save is
-            // refused.
-            if ((clsCurrentUser.currentUser.passAvarezW == false) || (clsCurrentUser.currentUser.passAdmin == false))
+            // Saving requires passAvarezW or passAdmin. If both are false, the save is refused.
+            if ((clsCurrentUser.currentUser.passAvarezW == false) && (clsCurrentUser.currentUser.passAdmin == false))
             {
                 MessageBox.Show("عدم دسترسی", "توجه", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign);
                 return;

@@ -46,9 +46,9 @@ namespace BrideLor.Forms {
         }
 
         private void btnNewItem_Click(object sender, EventArgs e) {
-            // Adding requires both the admin flag and the write flag for this screen; either one
-            // false blocks it.
-            if(clsCurrentUser.currentUser.passAdmin == false || clsCurrentUser.currentUser.passAvarezW == false) {
+            // Adding requires the admin flag or the write flag for this screen, as the main menu's
+            // new-toll button does; both false blocks it.
+            if(clsCurrentUser.currentUser.passAdmin == false && clsCurrentUser.currentUser.passAvarezW == false) {
                 MessageBox.Show("عدم دسترسی", "توجه", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }

@@ -273,9 +273,9 @@ namespace BrideLor.Forms
         //----------------------------------------------------------------------------------------
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Saving needs both the file-write and the admin permission. Either one alone gets the
-            // no-access message.
-            if (!(clsCurrentUser.currentUser.passFileW && clsCurrentUser.currentUser.passAdmin))
+            // Saving needs the file-write or the admin permission. Lacking both gets the no-access
+            // message.
+            if (!(clsCurrentUser.currentUser.passFileW || clsCurrentUser.currentUser.passAdmin))
                 System.Windows.Forms.MessageBox.Show("عدم دسترسی", "توجه", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             else if (checkData())
             {

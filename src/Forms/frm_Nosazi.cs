@@ -23,6 +23,7 @@ namespace BrideLor.Forms
 
         public frm_Nosazi(long codeNosazi)
         {
+            this.nosaziID = -1;
             this.codeNosazi = codeNosazi;
             this.InitializeComponent();
             this.customizeObjects();
@@ -105,9 +106,9 @@ namespace BrideLor.Forms
         //ثبت
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Saving needs both the write permission and the admin permission; missing either one
-            // stops here before validation.
-            if (!clsCurrentUser.currentUser.passNosaziW || !clsCurrentUser.currentUser.passAdmin)
+            // Saving needs the write permission or the admin permission; missing both stops here
+            // before validation.
+            if (!clsCurrentUser.currentUser.passNosaziW && !clsCurrentUser.currentUser.passAdmin)
             {
                 MessageBox.Show("عدم دسترسی", "توجه", MessageBoxButtons.OK, MessageBoxIcon.Warning,
                    MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);

@@ -216,9 +216,9 @@ namespace BrideLor.Forms
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Saving requires both passAvarezW and passAdmin. Lacking either one only shows a
-            // warning, and nothing is written.
-            if (!clsCurrentUser.currentUser.passAvarezW || !clsCurrentUser.currentUser.passAdmin)
+            // Saving requires passAvarezW or passAdmin. Lacking both only shows a warning, and
+            // nothing is written.
+            if (!clsCurrentUser.currentUser.passAvarezW && !clsCurrentUser.currentUser.passAdmin)
             {
                 MessageBox.Show("عدم دسترسی", "توجه", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             }

@@ -43,7 +43,7 @@ namespace BrideLor.Forms {
 
         private void btnNewItem_Click(object sender, EventArgs e) {
             // Plans follow the toll flags, as frm_Tarh's save does.
-            if(clsCurrentUser.currentUser.passAdmin == false || clsCurrentUser.currentUser.passAvarezW == false) {
+            if(clsCurrentUser.currentUser.passAdmin == false && clsCurrentUser.currentUser.passAvarezW == false) {
                 MessageBox.Show("عدم دسترسی", "توجه", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
             }

@@ -99,7 +99,8 @@ namespace BrideLor.Tests
         [Fact]
         public void Nosazi_New_RefusesAnEmptyCode_ThenSavesOnceAndEditsTheSameRow()
         {
-            frmMain main = Ui.SignIn("passAdmin", "passNosaziW", "passNosaziTashkil");
+            // A writer who is not an admin saves the request.
+            frmMain main = Ui.SignIn("passNosaziW", "passNosaziTashkil");
             int type = NewRequestType("بازدید نوسازی");
             long code = NewCode();
             int id = -1;

@@ -67,15 +67,17 @@ namespace BrideLor.Tests
                 Ui.Click(Ui.Get<Button>(f, "btnCreateDatabase"));
                 Ui.Click(Ui.Get<Button>(f, "btnCreateTables"));
                 Ui.Click(Ui.Get<Button>(f, "btnUpdateViews"));
-                Ui.Get<TextBox>(f, "txtNewUserForHost").Text = "127.0.0.1";
+                // The program's sessions end: the new host's account is listed though none is open.
+                MySql.Data.MySqlClient.MySqlConnection.ClearAllPools();
+                Ui.Get<TextBox>(f, "txtNewUserForHost").Text = "office-pc";
                 Ui.Click(Ui.Get<Button>(f, "btnAddUser"));
-                Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM mysql.user WHERE user = 'SolvofenUserKhadamat' AND host = '127.0.0.1'"));
+                Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM mysql.user WHERE user = 'SolvofenUserKhadamat' AND host = 'office-pc'"));
                 DataGridView dgv = Ui.Get<DataGridView>(f, "dgv1");
-                DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "127.0.0.1");
+                DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "office-pc");
                 dgv.ClearSelection();
                 row.Selected = true;
                 Ui.Click(Ui.Get<Button>(f, "btnDeleteUser"));
-                Assert.Equal(0L, Db.Count("SELECT COUNT(*) FROM mysql.user WHERE user = 'SolvofenUserKhadamat' AND host = '127.0.0.1'"));
+                Assert.Equal(0L, Db.Count("SELECT COUNT(*) FROM mysql.user WHERE user = 'SolvofenUserKhadamat' AND host = 'office-pc'"));
             });
             Ui.Run(() =>
             {

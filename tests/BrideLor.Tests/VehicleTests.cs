@@ -13,10 +13,10 @@ namespace BrideLor.Tests
         const string Vin = "IRPC871V1IW538162";
         static int plate = new Random().Next(100, 800);
 
-        /// <summary>Signs in with the toll rights and makes the lookup rows the forms read; returns a fresh plate number (p3, or p5).</summary>
-        static (frmMain main, int p3) Start()
+        /// <summary>Signs in with the given rights (by default the toll rights) and makes the lookup rows the forms read; returns a fresh plate number (p3, or p5).</summary>
+        static (frmMain main, int p3) Start(params string[] rights)
         {
-            frmMain main = Ui.SignIn("passAdmin", "passAvarezW", "passMali");
+            frmMain main = Ui.SignIn(rights.Length > 0 ? rights : new[] { "passAdmin", "passAvarezW", "passMali" });
             Db.Exec("INSERT INTO tblRowSource (ID, isParvande, pelakHorof) VALUES (8801, 0, 'ب') ON DUPLICATE KEY UPDATE pelakHorof = 'ب'");
             Db.Exec("INSERT INTO tblRowSource (ID, isParvande, tarhKind) VALUES (8802, 0, 'طرح سالانه') ON DUPLICATE KEY UPDATE tarhKind = 'طرح سالانه'");
             Db.Exec("INSERT INTO tblRowSource (ID, isParvande, paymentMethod) VALUES (4, 0, 'نقدی') ON DUPLICATE KEY UPDATE paymentMethod = 'نقدی'");
@@ -147,6 +147,30 @@ namespace BrideLor.Tests
             Assert.Empty(Ui.Messages);
             Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tblTarh WHERE p3 = @p0 AND VIN = @p1 AND priceTarh = 300000 AND tarhType = 8802 AND motor = 0", p3, Vin));
             Ui.Run(() => Assert.Equal(300000, Ui.Get<DataGridView>(list, "dgv1").Rows.Cast<DataGridViewRow>().Single().Cells["dgv1col_PriceTarh"].Value));
+        }
+
+        [Theory]
+        [InlineData("Avarez")]
+        [InlineData("Tarh")]
+        public void TollOrPlan_NewFromItsList_IsSavedByAWriterWhoIsNotAdmin(string kind)
+        {
+            var (main, p3) = Start("passAvarezW");
+            Form list = kind == "Avarez" ? OpenList<frm_AvarezList>(main, "mnuAvarez_List") : (Form)OpenList<frm_TarhList>(main, "mnuTarh_List");
+            Action<Form> fill = f =>
+            {
+                Ui.Get<TextBox>(f, "txtVIN").Text = Vin;
+                SetCarPlate(f, p3);
+                if (kind == "Avarez") Ui.Get<ComboBox>(f, "cmbScanNo").SelectedIndex = 1;
+                else Ui.Get<ComboBox>(f, "cmbTarhType").Text = "طرح سالانه";
+                Ui.Get<TextBox>(f, "txtPrice" + kind).Text = "250000";
+                Ui.Click(Ui.Get<Button>(f, "btnSave"));
+            };
+            if (kind == "Avarez") Ui.OnDialog<frm_Avarez>(fill);
+            else Ui.OnDialog<frm_Tarh>(fill);
+            Ui.Run(() => Ui.Click(Ui.Get<Button>(list, "btnNewItem")));
+
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(1L, Db.Count("SELECT COUNT(*) FROM tbl" + kind + " WHERE p3 = @p0 AND price" + kind + " = 250000", p3));
         }
 
         [Fact]

@@ -13,8 +13,7 @@ namespace BrideLor.Classes.exclusive
             this.name = "";
             this.code_nosazi = "";
             this.request_type = "";
-            // Phone numbers are int here, so leading zeros are lost, and values above
-            // Int32.MaxValue, such as 11-digit mobiles, do not fit.
+            // Phone numbers are long, as the BIGINT columns, so leading zeros are lost.
             this.tel_mobile = -1;
             this.tel_sabet = -1;
             this.user = "";
@@ -54,8 +53,8 @@ namespace BrideLor.Classes.exclusive
         public string name;
         public string code_nosazi;
         public string request_type;
-        public int tel_mobile;
-        public int tel_sabet;
+        public long tel_mobile;
+        public long tel_sabet;
         public string user;
         public int d_tash_sys;
         public int tarefe;

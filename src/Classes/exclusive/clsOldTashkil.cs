@@ -148,11 +148,10 @@ namespace BrideLor.Classes.exclusive
         public int daryaft4_3;
         public int fish4_3;
         /// <summary>
-        /// Phone numbers kept as int, so a leading zero is lost and a value above 2147483647 does
-        /// not fit.
+        /// Phone numbers kept as long, as the BIGINT columns, so a leading zero is lost.
         /// </summary>
-        public int tel_mobile;
-        public int tel_sabet;
+        public long tel_mobile;
+        public long tel_sabet;
         public int tarefe_ta_baz;
         public int tarefe_pish;
         public int pr_lat_pish;
